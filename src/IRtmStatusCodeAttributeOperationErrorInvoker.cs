@@ -1,0 +1,72 @@
+using System;
+using Android.Runtime;
+using System.CodeDom.Compiler;
+
+using Object = Java.Lang.Object;
+
+namespace IO.Agora.Rtm {
+	/// <summary>
+	/// Wraps a Java RtmStatusCode$AttributeOperationError object through JNI. The interface has no
+	/// members to forward, so this class only manages the handle and its class reference.
+	/// </summary>
+	[Register ("io/agora/rtm/RtmStatusCode$AttributeOperationError", DoNotGenerateAcw=true)]
+	internal class IRtmStatusCodeAttributeOperationErrorInvoker : Java.Lang.Object, IRtmStatusCodeAttributeOperationError {
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static IRtmStatusCodeAttributeOperationError GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return Java.Lang.Object.GetObject<IRtmStatusCodeAttributeOperationError> (handle, transfer);
+		}
+
+		/// <summary>
+		/// Checked before the base constructor keeps the handle. A handle of another Java type
+		/// throws InvalidCastException naming that class.
+		/// </summary>
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type 'io.agora.rtm.RtmStatusCode.AttributeOperationError'.",
+						JNIEnv.GetClassNameFromInstance (handle)));
+			return handle;
+		}
+
+		/// <summary>
+		/// Releases the class reference at most once. Zeroing it prevents a second DeleteGlobalRef.
+		/// </summary>
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IRtmStatusCodeAttributeOperationErrorInvoker (IntPtr handle, JniHandleOwnership transfer) : 
+				base (Validate (handle), transfer)
+		{
+			// The local class reference is promoted to a global one so it stays valid after this
+			// frame, then freed at once.
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("io/agora/rtm/RtmStatusCode$AttributeOperationError", typeof (IRtmStatusCodeAttributeOperationErrorInvoker));
+	}
+}
