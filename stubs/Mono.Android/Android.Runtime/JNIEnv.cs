@@ -140,8 +140,10 @@ namespace Android.Runtime {
 		{
 			if (value == null)
 				return null;
-			if (type.IsInstanceOfType (value) && (value is string || type.IsPrimitive || value is Array && type.GetElementType ()!.IsPrimitive))
+			if (type.IsInstanceOfType (value) && (value is string || type.IsPrimitive))
 				return value;
+			if (type.IsInstanceOfType (value) && value is Array copied && type.GetElementType ()!.IsPrimitive)
+				return copied.Clone ();
 			if (type == typeof (string))
 				return (string) value;
 			if (type.IsArray) {

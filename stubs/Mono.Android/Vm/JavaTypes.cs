@@ -18,8 +18,9 @@ namespace Jvm {
 	/// <summary>
 	/// Gives the Java type of a parameter that a stand-in declares as object: a listener or callback
 	/// that managed code implements is a plain JavaObject, no C# instance of the stand-in's interface.
+	/// An override's parameter inherits it from the method it overrides.
 	/// </summary>
-	[AttributeUsage (AttributeTargets.Parameter, Inherited = false)]
+	[AttributeUsage (AttributeTargets.Parameter, Inherited = true)]
 	public sealed class JavaTypeAttribute : Attribute {
 		public JavaTypeAttribute (string name) { Name = name; }
 		/// <summary>The JNI name of the class or interface, such as io/agora/rtm/ResultCallback.</summary>

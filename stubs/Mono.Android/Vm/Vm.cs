@@ -248,7 +248,7 @@ namespace Jvm {
 		{
 			var sb = new StringBuilder ("(");
 			foreach (var p in m.GetParameters ())
-				sb.Append (p.GetCustomAttribute<JavaTypeAttribute> (false) is JavaTypeAttribute jt ? "L" + jt.Name + ";" : Descriptor (p.ParameterType));
+				sb.Append (Attribute.GetCustomAttribute (p, typeof (JavaTypeAttribute), true) is JavaTypeAttribute jt ? "L" + jt.Name + ";" : Descriptor (p.ParameterType));
 			sb.Append (')').Append (m is MethodInfo mi ? Descriptor (mi.ReturnType) : "V");
 			return sb.ToString ();
 		}
@@ -384,7 +384,7 @@ namespace Jvm {
 		{
 			if (c.ClrType == null || c.ClrType.IsAbstract || c.ClrType.IsInterface)
 				throw new JavaException ("java/lang/InstantiationException", c.getName ());
-			var o = RuntimeHelpers.GetUninitializedObject (c.PeerType != null ? Acw.TypeFor (c) : c.ClrType);
+			var o = RuntimeHelpers.GetUninitializedObject (c.ClrType);
 			if (c.PeerType != null)
 				((JavaObject) o).acwClass = c;
 			return o;
