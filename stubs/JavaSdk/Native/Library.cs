@@ -3,7 +3,7 @@ namespace RtmNative {
 
 	public static class Library {
 		/// <summary>The version the native library reports.</summary>
-		public const string Version = "1.5.3";
+		public const string Version = "0.1.0-stand-in";
 
 		/// <summary>
 		/// A new native IRtmService (createRtmService () in C++): a pointer, not yet initialized.

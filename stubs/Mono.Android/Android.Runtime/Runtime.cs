@@ -34,30 +34,22 @@ namespace Android.Runtime {
 		IntPtr Handle { get; }
 	}
 
-	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit, Size = 8)]
+	/// <summary>A JNI argument for the raw calls of JNIEnv; the same eight bytes as JniArgumentValue.</summary>
 	public struct JValue {
-		[System.Runtime.InteropServices.FieldOffset (0)] internal byte z;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal sbyte b;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal char c;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal short s;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal int i;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal long j;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal float f;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal double d;
-		[System.Runtime.InteropServices.FieldOffset (0)] internal IntPtr l;
+		readonly JniArgumentValue value;
 
-		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
-		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
-		public JValue (IntPtr value) : this () { l = value; }
-		public JValue (IJavaObject? value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+		public JValue (bool value) { this.value = new JniArgumentValue (value); }
+		public JValue (sbyte value) { this.value = new JniArgumentValue (value); }
+		public JValue (char value) { this.value = new JniArgumentValue (value); }
+		public JValue (short value) { this.value = new JniArgumentValue (value); }
+		public JValue (int value) { this.value = new JniArgumentValue (value); }
+		public JValue (long value) { this.value = new JniArgumentValue (value); }
+		public JValue (float value) { this.value = new JniArgumentValue (value); }
+		public JValue (double value) { this.value = new JniArgumentValue (value); }
+		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
+		public JValue (IJavaObject? value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 
-		internal JniArgumentValue AsArgument () => new JniArgumentValue (j);
+		internal JniArgumentValue AsArgument () => value;
 	}
 
 	public static class JNINativeWrapper {
