@@ -86,8 +86,8 @@ namespace Tests {
 		public void Job13_SdkContextNamesEnumsAndDescribesTheApp ()
 		{
 			var name = RtmSdkContext.LibraryName;
-			RtmSdkContext.LibraryName = "agora-rtm-test";
-			Assert.Equal ("agora-rtm-test", RtmSdkContext.LibraryName);
+			RtmSdkContext.LibraryName = "rtm_test";
+			Assert.Equal ("rtm_test", RtmSdkContext.LibraryName);
 			RtmSdkContext.LibraryName = name;
 
 			var type = Java.Lang.Class.ForName ("io.agora.rtm.jni.LOGIN_ERR_CODE");

@@ -10,7 +10,7 @@ namespace io.agora.rtm.@internal {
 	/// </summary>
 	[JavaClass ("io/agora/rtm/internal/RtmSdkContext")]
 	public class RtmSdkContext : JavaObject {
-		static string? libraryName = "agora-rtm-sdk";
+		static string? libraryName = "rtm_sdk";
 
 		public RtmSdkContext () {}
 
