@@ -10,7 +10,7 @@ namespace io.agora.rtm.@internal {
 		public RtmManager () {}
 
 		/// <summary>The same client as RtmClient.createInstance gives (null for an empty app id).</summary>
-		public static RtmClient? createRtmInstance (Context? context, string? appId, [JavaType ("io/agora/rtm/RtmClientListener")] object? eventListener)
+		public static RtmClient? createRtmInstance (Context? context, string? appId, [JavaType (JavaNames.RtmClientListener)] object? eventListener)
 			=> RtmClient.createInstance (context, appId, eventListener);
 
 		/// <summary>The native session id of the client's service; null for a client that is not the SDK's own.</summary>

@@ -20,18 +20,7 @@ namespace io.agora.rtm.@internal {
 
 		/// <summary>The constant of a SWIG enum class for a value; null for a value (or a class) it lacks.</summary>
 		public static object? swigValueToEnumSafe (int value, JavaClass? type)
-		{
-			if (type == null)
-				return null;
-			var sig = "(I)L" + type.Name + ";";
-			if (Vm.FindMethod (type, "swigToEnum", sig, true) == null)
-				return null;
-			try {
-				return Vm.CallStatic (type, "swigToEnum", sig, value);
-			} catch (JavaException e) when (e.JavaClassName == "java/lang/IllegalArgumentException") {
-				return null;
-			}
-		}
+			=> type == null ? null : io.agora.rtm.jni.SwigEnum.ToEnumOrNull (type, value);
 
 		/// <summary>The name of the constant of a SWIG enum class for a value; "UNKNOWN(value)" when it has none.</summary>
 		public static string swigValueToStringSafe (int value, JavaClass? type)

@@ -21,29 +21,23 @@ namespace io.agora.rtm.@internal {
 			get { lock (gate) return current; }
 		}
 
-		/// <summary>The receiver that the SDK registered with the app's context; null before a client is created.</summary>
-		public static ConnectionChangeBroadcastReceiver? Receiver { get; private set; }
-
 		/// <summary>
 		/// Called when a client is created: the first time, makes the SDK's context from the app's
-		/// context and registers the connectivity receiver with it. Later calls return the same context.
+		/// context and registers the connectivity receiver with it. The app's context is called
+		/// outside the lock, as it may be the app's own code.
 		/// </summary>
-		public static RtmSdkContextImpl? Ensure (Context? context)
+		internal static void Ensure (Context context)
 		{
-			if (context == null)
-				return Current;
-			ConnectionChangeBroadcastReceiver receiver;
-			Context app;
+			if (Current != null)
+				return;
+			var app = (Context?) Vm.Call (context, "getApplicationContext", "()Landroid/content/Context;") ?? context;
 			lock (gate) {
 				if (current != null)
-					return current;
-				app = (Context?) Vm.Call (context, "getApplicationContext", "()Landroid/content/Context;") ?? context;
+					return;
 				current = new RtmSdkContextImpl (app);
-				Receiver = receiver = new ConnectionChangeBroadcastReceiver ();
 			}
 			Vm.Call (app, "registerReceiver", "(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;)Landroid/content/Intent;",
-				receiver, new IntentFilter (ConnectionChangeBroadcastReceiver.CONNECTIVITY_ACTION));
-			return current;
+				new ConnectionChangeBroadcastReceiver (), new IntentFilter (ConnectionChangeBroadcastReceiver.CONNECTIVITY_ACTION));
 		}
 
 		public override string? getConfigDir () => AgoraSysUtils.getAppStorageDir (context);

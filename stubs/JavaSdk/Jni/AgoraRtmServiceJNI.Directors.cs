@@ -8,8 +8,6 @@ namespace io.agora.rtm.jni {
 
 		const string J = "Lio/agora/rtm/jni/";
 
-		static IMessage? MessageProxy (long cPtr) => cPtr == 0 ? null : new IMessage (cPtr, false);
-
 		static T[] Wrap<T> (long[]? cArray, System.Func<long, T> wrap)
 		{
 			if (cArray == null)
@@ -57,7 +55,7 @@ namespace io.agora.rtm.jni {
 			=> Vm.Call (jself!, "onSendMessageResult", "(J" + J + "PEER_MESSAGE_ERR_CODE;)V", messageId, PEER_MESSAGE_ERR_CODE.swigToEnum (errorCode));
 
 		public static void SwigDirector_IRtmServiceEventHandler_onMessageReceivedFromPeer (IRtmServiceEventHandler? jself, string? peerId, long message)
-			=> Vm.Call (jself!, "onMessageReceivedFromPeer", "(Ljava/lang/String;" + J + "IMessage;)V", peerId, MessageProxy (message));
+			=> Vm.Call (jself!, "onMessageReceivedFromPeer", "(Ljava/lang/String;" + J + "IMessage;)V", peerId, IMessage.Wrap (message));
 
 		public static void SwigDirector_IRtmServiceEventHandler_onQueryPeersOnlineStatusResult (IRtmServiceEventHandler? jself, long requestId, long[]? peersStatus, int peerCount, int errorCode)
 			=> Vm.Call (jself!, "onQueryPeersOnlineStatusResult", "(J[" + J + "PeerOnlineStatus;I" + J + "QUERY_PEERS_ONLINE_STATUS_ERR;)V",
@@ -127,7 +125,7 @@ namespace io.agora.rtm.jni {
 			=> Vm.Call (jself!, "onLeave", "(" + J + "LEAVE_CHANNEL_ERR;)V", LEAVE_CHANNEL_ERR.swigToEnum (errorCode));
 
 		public static void SwigDirector_IChannelEventHandler_onMessageReceived (IChannelEventHandler? jself, string? userId, long message)
-			=> Vm.Call (jself!, "onMessageReceived", "(Ljava/lang/String;" + J + "IMessage;)V", userId, MessageProxy (message));
+			=> Vm.Call (jself!, "onMessageReceived", "(Ljava/lang/String;" + J + "IMessage;)V", userId, IMessage.Wrap (message));
 
 		public static void SwigDirector_IChannelEventHandler_onSendMessageResult (IChannelEventHandler? jself, long messageId, int state)
 			=> Vm.Call (jself!, "onSendMessageResult", "(J" + J + "CHANNEL_MESSAGE_ERR_CODE;)V", messageId, CHANNEL_MESSAGE_ERR_CODE.swigToEnum (state));
@@ -153,41 +151,37 @@ namespace io.agora.rtm.jni {
 
 		// ---- IRtmCallEventHandler ----
 
-		static ILocalCallInvitation? LocalProxy (long cPtr) => cPtr == 0 ? null : new ILocalCallInvitation (cPtr, false);
-
-		static IRemoteCallInvitation? RemoteProxy (long cPtr) => cPtr == 0 ? null : new IRemoteCallInvitation (cPtr, false);
-
 		const string L = "(" + J + "ILocalCallInvitation;";
 		const string R = "(" + J + "IRemoteCallInvitation;";
 
 		public static void SwigDirector_IRtmCallEventHandler_onLocalInvitationReceivedByPeer (IRtmCallEventHandler? jself, long localInvitation)
-			=> Vm.Call (jself!, "onLocalInvitationReceivedByPeer", L + ")V", LocalProxy (localInvitation));
+			=> Vm.Call (jself!, "onLocalInvitationReceivedByPeer", L + ")V", ILocalCallInvitation.Wrap (localInvitation));
 
 		public static void SwigDirector_IRtmCallEventHandler_onLocalInvitationCanceled (IRtmCallEventHandler? jself, long localInvitation)
-			=> Vm.Call (jself!, "onLocalInvitationCanceled", L + ")V", LocalProxy (localInvitation));
+			=> Vm.Call (jself!, "onLocalInvitationCanceled", L + ")V", ILocalCallInvitation.Wrap (localInvitation));
 
 		public static void SwigDirector_IRtmCallEventHandler_onLocalInvitationFailure (IRtmCallEventHandler? jself, long localInvitation, int errorCode)
-			=> Vm.Call (jself!, "onLocalInvitationFailure", L + J + "LOCAL_INVITATION_ERR_CODE;)V", LocalProxy (localInvitation), LOCAL_INVITATION_ERR_CODE.swigToEnum (errorCode));
+			=> Vm.Call (jself!, "onLocalInvitationFailure", L + J + "LOCAL_INVITATION_ERR_CODE;)V", ILocalCallInvitation.Wrap (localInvitation), LOCAL_INVITATION_ERR_CODE.swigToEnum (errorCode));
 
 		public static void SwigDirector_IRtmCallEventHandler_onLocalInvitationAccepted (IRtmCallEventHandler? jself, long localInvitation, string? response)
-			=> Vm.Call (jself!, "onLocalInvitationAccepted", L + "Ljava/lang/String;)V", LocalProxy (localInvitation), response);
+			=> Vm.Call (jself!, "onLocalInvitationAccepted", L + "Ljava/lang/String;)V", ILocalCallInvitation.Wrap (localInvitation), response);
 
 		public static void SwigDirector_IRtmCallEventHandler_onLocalInvitationRefused (IRtmCallEventHandler? jself, long localInvitation, string? response)
-			=> Vm.Call (jself!, "onLocalInvitationRefused", L + "Ljava/lang/String;)V", LocalProxy (localInvitation), response);
+			=> Vm.Call (jself!, "onLocalInvitationRefused", L + "Ljava/lang/String;)V", ILocalCallInvitation.Wrap (localInvitation), response);
 
 		public static void SwigDirector_IRtmCallEventHandler_onRemoteInvitationRefused (IRtmCallEventHandler? jself, long remoteInvitation)
-			=> Vm.Call (jself!, "onRemoteInvitationRefused", R + ")V", RemoteProxy (remoteInvitation));
+			=> Vm.Call (jself!, "onRemoteInvitationRefused", R + ")V", IRemoteCallInvitation.Wrap (remoteInvitation));
 
 		public static void SwigDirector_IRtmCallEventHandler_onRemoteInvitationAccepted (IRtmCallEventHandler? jself, long remoteInvitation)
-			=> Vm.Call (jself!, "onRemoteInvitationAccepted", R + ")V", RemoteProxy (remoteInvitation));
+			=> Vm.Call (jself!, "onRemoteInvitationAccepted", R + ")V", IRemoteCallInvitation.Wrap (remoteInvitation));
 
 		public static void SwigDirector_IRtmCallEventHandler_onRemoteInvitationReceived (IRtmCallEventHandler? jself, long remoteInvitation)
-			=> Vm.Call (jself!, "onRemoteInvitationReceived", R + ")V", RemoteProxy (remoteInvitation));
+			=> Vm.Call (jself!, "onRemoteInvitationReceived", R + ")V", IRemoteCallInvitation.Wrap (remoteInvitation));
 
 		public static void SwigDirector_IRtmCallEventHandler_onRemoteInvitationFailure (IRtmCallEventHandler? jself, long remoteInvitation, int errorCode)
-			=> Vm.Call (jself!, "onRemoteInvitationFailure", R + J + "REMOTE_INVITATION_ERR_CODE;)V", RemoteProxy (remoteInvitation), REMOTE_INVITATION_ERR_CODE.swigToEnum (errorCode));
+			=> Vm.Call (jself!, "onRemoteInvitationFailure", R + J + "REMOTE_INVITATION_ERR_CODE;)V", IRemoteCallInvitation.Wrap (remoteInvitation), REMOTE_INVITATION_ERR_CODE.swigToEnum (errorCode));
 
 		public static void SwigDirector_IRtmCallEventHandler_onRemoteInvitationCanceled (IRtmCallEventHandler? jself, long remoteInvitation)
-			=> Vm.Call (jself!, "onRemoteInvitationCanceled", R + ")V", RemoteProxy (remoteInvitation));
+			=> Vm.Call (jself!, "onRemoteInvitationCanceled", R + ")V", IRemoteCallInvitation.Wrap (remoteInvitation));
 	}
 }

@@ -230,8 +230,12 @@ namespace io.agora.rtm.jni {
 		public static long IMessage_getServerReceivedTs (long jarg1, IMessage? jarg1_)
 			=> Message (jarg1).ServerReceivedTs;
 
+		/// <summary>The service keeps no messages for offline peers, so no message is an offline one.</summary>
 		public static bool IMessage_isOfflineMessage (long jarg1, IMessage? jarg1_)
-			=> Message (jarg1).IsOfflineMessage;
+		{
+			Message (jarg1);
+			return false;
+		}
 
 		public static void IMessage_release (long jarg1, IMessage? jarg1_)
 			=> Ptr.Free (jarg1);
@@ -378,35 +382,29 @@ namespace io.agora.rtm.jni {
 
 		/// <summary>Links the native handler to its Java object, which then receives the handler's events.</summary>
 		public static void IRtmServiceEventHandler_director_connect (IRtmServiceEventHandler? obj, long cptr, bool memOwn, bool weakGlobal)
-			=> Connect<ServiceEventHandler, IRtmServiceEventHandler> (obj, cptr, memOwn);
+			=> Ptr.Get<ServiceEventHandler> (cptr).Self = obj;
 
+		/// <summary>Checks the pointer. A director keeps its Java object alive here whoever owns it, so ownership changes nothing.</summary>
 		public static void IRtmServiceEventHandler_change_ownership (IRtmServiceEventHandler? obj, long cptr, bool takeOrRelease)
-			=> Ptr.Get<ServiceEventHandler> (cptr).JavaOwned = takeOrRelease;
+			=> Ptr.Get<ServiceEventHandler> (cptr);
 
 		public static long new_IChannelEventHandler () => Ptr.Add (new ChannelEventHandler ());
 		public static void delete_IChannelEventHandler (long jarg1) => Ptr.Free (jarg1);
 
 		public static void IChannelEventHandler_director_connect (IChannelEventHandler? obj, long cptr, bool memOwn, bool weakGlobal)
-			=> Connect<ChannelEventHandler, IChannelEventHandler> (obj, cptr, memOwn);
+			=> Ptr.Get<ChannelEventHandler> (cptr).Self = obj;
 
 		public static void IChannelEventHandler_change_ownership (IChannelEventHandler? obj, long cptr, bool takeOrRelease)
-			=> Ptr.Get<ChannelEventHandler> (cptr).JavaOwned = takeOrRelease;
+			=> Ptr.Get<ChannelEventHandler> (cptr);
 
 		public static long new_IRtmCallEventHandler () => Ptr.Add (new CallEventHandler ());
 		public static void delete_IRtmCallEventHandler (long jarg1) => Ptr.Free (jarg1);
 
 		public static void IRtmCallEventHandler_director_connect (IRtmCallEventHandler? obj, long cptr, bool memOwn, bool weakGlobal)
-			=> Connect<CallEventHandler, IRtmCallEventHandler> (obj, cptr, memOwn);
+			=> Ptr.Get<CallEventHandler> (cptr).Self = obj;
 
 		public static void IRtmCallEventHandler_change_ownership (IRtmCallEventHandler? obj, long cptr, bool takeOrRelease)
-			=> Ptr.Get<CallEventHandler> (cptr).JavaOwned = takeOrRelease;
-
-		static void Connect<TDirector, TJava> (TJava? obj, long cptr, bool memOwn) where TDirector : RtmNative.Director<TJava> where TJava : class
-		{
-			var director = Ptr.Get<TDirector> (cptr);
-			director.Self = obj;
-			director.JavaOwned = memOwn;
-		}
+			=> Ptr.Get<CallEventHandler> (cptr);
 
 		// ---- Enums ----
 
@@ -415,16 +413,7 @@ namespace io.agora.rtm.jni {
 		/// itself when the class has none (where SWIG's swigToEnum would throw).
 		/// </summary>
 		public static object? swigToEnumOnError (int swigValue, object? defaultEnumOnError)
-		{
-			if (defaultEnumOnError == null)
-				return null;
-			var c = Jvm.Vm.ClassOf (defaultEnumOnError);
-			try {
-				return Jvm.Vm.CallStatic (c, "swigToEnum", "(I)L" + c.Name + ";", swigValue);
-			} catch (Jvm.JavaException e) when (e.JavaClassName == "java/lang/IllegalArgumentException") {
-				return defaultEnumOnError;
-			}
-		}
+			=> defaultEnumOnError == null ? null : SwigEnum.ToEnumOrNull (Jvm.Vm.ClassOf (defaultEnumOnError), swigValue) ?? defaultEnumOnError;
 
 		// ---- Helpers of the Java proxies and of the public layer (not named by the binding) ----
 

@@ -14,6 +14,8 @@ namespace io.agora.rtm.jni {
 			swigCPtr = cPtr;
 		}
 
+		internal static ILocalCallInvitation? Wrap (long cPtr) => cPtr == 0 ? null : new ILocalCallInvitation (cPtr, false);
+
 		public static long getCPtr (ILocalCallInvitation? obj) => obj == null ? 0 : obj.swigCPtr;
 
 		public virtual void delete ()

@@ -14,6 +14,8 @@ namespace io.agora.rtm.jni {
 			swigCPtr = cPtr;
 		}
 
+		internal static IRemoteCallInvitation? Wrap (long cPtr) => cPtr == 0 ? null : new IRemoteCallInvitation (cPtr, false);
+
 		public static long getCPtr (IRemoteCallInvitation? obj) => obj == null ? 0 : obj.swigCPtr;
 
 		public virtual void delete ()

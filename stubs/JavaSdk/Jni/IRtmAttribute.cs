@@ -20,16 +20,6 @@ namespace io.agora.rtm.jni {
 
 		public static long getCPtr (IRtmAttribute? obj) => obj == null ? 0 : obj.swigCPtr;
 
-		internal static long[] Unwrap (IRtmAttribute[]? array)
-		{
-			if (array == null)
-				return System.Array.Empty<long> ();
-			var r = new long [array.Length];
-			for (int i = 0; i < array.Length; i++)
-				r [i] = getCPtr (array [i]);
-			return r;
-		}
-
 		public virtual void delete ()
 		{
 			lock (this) {

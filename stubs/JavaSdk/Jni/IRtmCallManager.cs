@@ -42,10 +42,7 @@ namespace io.agora.rtm.jni {
 			=> AgoraRtmServiceJNI.IRtmCallManager_cancelLocalInvitation (swigCPtr, this, ILocalCallInvitation.getCPtr (invitation), invitation);
 
 		public ILocalCallInvitation? createLocalCallInvitation (string? calleeId)
-		{
-			long cPtr = AgoraRtmServiceJNI.IRtmCallManager_createLocalCallInvitation (swigCPtr, this, calleeId);
-			return cPtr == 0 ? null : new ILocalCallInvitation (cPtr, false);
-		}
+			=> ILocalCallInvitation.Wrap (AgoraRtmServiceJNI.IRtmCallManager_createLocalCallInvitation (swigCPtr, this, calleeId));
 
 		public void release () => AgoraRtmServiceJNI.IRtmCallManager_release (swigCPtr, this);
 	}

@@ -21,16 +21,6 @@ namespace io.agora.rtm.jni {
 
 		public static long getCPtr (IRtmChannelAttribute? obj) => obj == null ? 0 : obj.swigCPtr;
 
-		internal static long[] Unwrap (IRtmChannelAttribute[]? array)
-		{
-			if (array == null)
-				return System.Array.Empty<long> ();
-			var r = new long [array.Length];
-			for (int i = 0; i < array.Length; i++)
-				r [i] = getCPtr (array [i]);
-			return r;
-		}
-
 		public virtual void delete ()
 		{
 			lock (this) {

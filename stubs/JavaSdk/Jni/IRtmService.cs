@@ -84,11 +84,11 @@ namespace io.agora.rtm.jni {
 		}
 
 		public int setLocalUserAttributes (IRtmAttribute[]? attributes, SWIGTYPE_p_long_long? requestId)
-			=> WithArray (IRtmAttribute.Unwrap (attributes), (p, n) =>
+			=> WithArray (attributes, IRtmAttribute.getCPtr, (p, n) =>
 				AgoraRtmServiceJNI.IRtmService_setLocalUserAttributes (swigCPtr, this, p, n, SWIGTYPE_p_long_long.getCPtr (requestId)));
 
 		public int addOrUpdateLocalUserAttributes (IRtmAttribute[]? attributes, SWIGTYPE_p_long_long? requestId)
-			=> WithArray (IRtmAttribute.Unwrap (attributes), (p, n) =>
+			=> WithArray (attributes, IRtmAttribute.getCPtr, (p, n) =>
 				AgoraRtmServiceJNI.IRtmService_addOrUpdateLocalUserAttributes (swigCPtr, this, p, n, SWIGTYPE_p_long_long.getCPtr (requestId)));
 
 		public int deleteLocalUserAttributesByKeys (string[]? attributeKeys, SWIGTYPE_p_long_long? requestId)
@@ -104,11 +104,11 @@ namespace io.agora.rtm.jni {
 			=> AgoraRtmServiceJNI.IRtmService_getUserAttributesByKeys (swigCPtr, this, userId, attributeKeys, attributeKeys?.Length ?? 0, SWIGTYPE_p_long_long.getCPtr (requestId));
 
 		public int setChannelAttributes (string? channelId, IRtmChannelAttribute[]? attributes, IChannelAttributeOptions? option, SWIGTYPE_p_long_long? requestId)
-			=> WithArray (IRtmChannelAttribute.Unwrap (attributes), (p, n) =>
+			=> WithArray (attributes, IRtmChannelAttribute.getCPtr, (p, n) =>
 				AgoraRtmServiceJNI.IRtmService_setChannelAttributes (swigCPtr, this, channelId, p, n, IChannelAttributeOptions.getCPtr (option), SWIGTYPE_p_long_long.getCPtr (requestId)));
 
 		public int addOrUpdateChannelAttributes (string? channelId, IRtmChannelAttribute[]? attributes, IChannelAttributeOptions? option, SWIGTYPE_p_long_long? requestId)
-			=> WithArray (IRtmChannelAttribute.Unwrap (attributes), (p, n) =>
+			=> WithArray (attributes, IRtmChannelAttribute.getCPtr, (p, n) =>
 				AgoraRtmServiceJNI.IRtmService_addOrUpdateChannelAttributes (swigCPtr, this, channelId, p, n, IChannelAttributeOptions.getCPtr (option), SWIGTYPE_p_long_long.getCPtr (requestId)));
 
 		public int deleteChannelAttributesByKeys (string? channelId, string[]? attributeKeys, IChannelAttributeOptions? option, SWIGTYPE_p_long_long? requestId)
@@ -154,7 +154,7 @@ namespace io.agora.rtm.jni {
 		public static int setRtmServiceContext (global::io.agora.rtm.RtmServiceContext? context)
 		{
 			if (context == null)
-				return SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_FAILURE.swigValue ();
+				return AgoraRtmServiceJNI.setRtmServiceContext (0, null);
 			var c = new RtmServiceContext ();
 			try {
 				c.setAreaCode ((int) Vm.Call (context, "getAreaCode", "()I")!);
@@ -167,9 +167,10 @@ namespace io.agora.rtm.jni {
 		public string? GetSessionId ()
 			=> AgoraRtmServiceJNI.IRtmService_GetSessionId (swigCPtr, this);
 
-		// An array of native pointers handed to a native call, freed when it returns.
-		static int WithArray (long[] pointers, System.Func<long, int, int> call)
+		// The native array of the items' pointers, handed to a native call and freed when it returns.
+		static int WithArray<T> (T[]? items, System.Func<T, long> getCPtr, System.Func<long, int, int> call)
 		{
+			var pointers = items == null ? System.Array.Empty<long> () : System.Array.ConvertAll (items, i => getCPtr (i));
 			long array = AgoraRtmServiceJNI.new_PointerArray (pointers);
 			try {
 				return call (array, pointers.Length);

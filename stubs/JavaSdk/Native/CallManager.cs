@@ -1,6 +1,7 @@
 // Stand-in for the Java SDK's native library (RtmNative): a client's call manager (IRtmCallManager) and the invitations it sends and receives.
 using System;
 using io.agora.rtm.jni;
+using static RtmNative.Codes;
 
 namespace RtmNative {
 
@@ -44,15 +45,12 @@ namespace RtmNative {
 	public sealed class CallManager {
 		readonly RtmService client;
 		readonly long handler;
-		public long Self;
 
 		internal CallManager (RtmService client, long handler)
 		{
 			this.client = client;
 			this.handler = handler;
 		}
-
-		static int V (ISwigEnum e) => e.swigValue ();
 
 		void Emit (Events ev, Action<IRtmCallEventHandler> call)
 			=> ev.To<CallEventHandler, IRtmCallEventHandler> (handler, call);

@@ -1,6 +1,7 @@
 // Stand-in for the Java SDK's native library (RtmNative): a client's channel (IChannel): join, leave, members and their events, channel messages.
 using System.Linq;
 using io.agora.rtm.jni;
+using static RtmNative.Codes;
 
 namespace RtmNative {
 
@@ -18,10 +19,6 @@ namespace RtmNative {
 
 		public string Id { get; }
 		public bool Joined { get; private set; }
-		/// <summary>This channel's own pointer.</summary>
-		public long Self;
-
-		static int V (ISwigEnum e) => e.swigValue ();
 
 		void Emit (Events ev, System.Action<IChannelEventHandler> call)
 			=> ev.To<ChannelEventHandler, IChannelEventHandler> (handler, call);
@@ -43,9 +40,9 @@ namespace RtmNative {
 				room.Members.Add (this);
 				Joined = true;
 				Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onJoinSuccess (h));
-				var userId = client.UserId;
+				long member = ev.Lend (new ChannelMember (client.UserId!, Id));
 				foreach (var m in others)
-					m.Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onMemberJoined (h, Ptr.Add (new ChannelMember (userId, Id))));
+					m.Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onMemberJoined (h, member));
 				CountChanged (ev, room);
 				return 0;
 			});
@@ -73,10 +70,9 @@ namespace RtmNative {
 			if (!Service.Rooms.TryGetValue (Id, out var room))
 				return;
 			room.Members.Remove (this);
-			var userId = client.UserId!;
-			foreach (var m in room.Members) {
-				m.Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onMemberLeft (h, Ptr.Add (new ChannelMember (userId, Id))));
-			}
+			long member = ev.Lend (new ChannelMember (client.UserId!, Id));
+			foreach (var m in room.Members)
+				m.Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onMemberLeft (h, member));
 			CountChanged (ev, room);
 			if (room.Members.Count == 0)
 				Service.Rooms.Remove (Id);
@@ -91,8 +87,8 @@ namespace RtmNative {
 
 		internal void AttributesUpdated (Events ev, Room room)
 		{
-			var pointers = room.Attributes.Select (a => Ptr.Add (RtmService.Copy (a))).ToArray ();
-			long array = Ptr.Add (pointers);
+			var pointers = room.Attributes.Select (a => ev.Lend (RtmService.Copy (a))).ToArray ();
+			long array = ev.Lend (pointers);
 			Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onAttributesUpdated (h, array, pointers.Length));
 		}
 
@@ -108,8 +104,10 @@ namespace RtmNative {
 				if (m == null || !m.IsValid)
 					return V (CHANNEL_MESSAGE_ERR_CODE.CHANNEL_MESSAGE_ERR_INVALID_MESSAGE);
 				var from = client.UserId;
-				foreach (var other in Room.Members.Where (c => c != this))
-					other.Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onMessageReceived (h, from, Ptr.Add (m.Received ())));
+				foreach (var other in Room.Members.Where (c => c != this)) {
+					long received = ev.Lend (m.Received ());
+					other.Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onMessageReceived (h, from, received));
+				}
 				long id = m.MessageId;
 				int ok = V (CHANNEL_MESSAGE_ERR_CODE.CHANNEL_MESSAGE_ERR_OK);
 				Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onSendMessageResult (h, id, ok));
@@ -124,8 +122,8 @@ namespace RtmNative {
 					return V (GET_MEMBERS_ERR.GET_MEMBERS_ERR_USER_NOT_LOGGED_IN);
 				if (!Joined)
 					return V (GET_MEMBERS_ERR.GET_MEMBERS_ERR_NOT_IN_CHANNEL);
-				var pointers = Room.Members.Select (c => Ptr.Add (new ChannelMember (c.client.UserId!, Id))).ToArray ();
-				long array = Ptr.Add (pointers);
+				var pointers = Room.Members.Select (c => ev.Lend (new ChannelMember (c.client.UserId!, Id))).ToArray ();
+				long array = ev.Lend (pointers);
 				int ok = V (GET_MEMBERS_ERR.GET_MEMBERS_ERR_OK);
 				Emit (ev, h => AgoraRtmServiceJNI.SwigDirector_IChannelEventHandler_onGetMembers (h, array, pointers.Length, ok));
 				return 0;

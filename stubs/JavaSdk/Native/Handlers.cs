@@ -8,7 +8,6 @@ namespace RtmNative {
 	/// <summary>The native object of a director: the Java object it reports to (set by director_connect).</summary>
 	public abstract class Director<T> where T : class {
 		public T? Self;
-		public bool JavaOwned;
 	}
 
 	public sealed class ServiceEventHandler : Director<IRtmServiceEventHandler> {}
@@ -17,11 +16,21 @@ namespace RtmNative {
 
 	public sealed class CallEventHandler : Director<IRtmCallEventHandler> {}
 
-	/// <summary>The events of one call, in order. Each finds its handler by pointer when it runs.</summary>
+	/// <summary>
+	/// The events of one call, in order. Each finds its handler by pointer when it runs. The native
+	/// objects they hand over (messages, members, statuses, attributes) live until the last has run.
+	/// </summary>
 	public sealed class Events {
 		readonly List<Action> list = new List<Action> ();
+		readonly List<long> lent = new List<long> ();
 
-		public void Add (Action a) => list.Add (a);
+		/// <summary>A pointer to a native object that these events hand to handlers; freed once they have run.</summary>
+		public long Lend (object o)
+		{
+			long p = Ptr.Add (o);
+			lent.Add (p);
+			return p;
+		}
 
 		public void To<TDirector, TJava> (long handler, Action<TJava> call)
 			where TDirector : Director<TJava> where TJava : class
@@ -36,8 +45,13 @@ namespace RtmNative {
 
 		public void Fire ()
 		{
-			foreach (var a in list)
-				a ();
+			try {
+				foreach (var a in list)
+					a ();
+			} finally {
+				foreach (var p in lent)
+					Ptr.Free (p);
+			}
 		}
 	}
 }

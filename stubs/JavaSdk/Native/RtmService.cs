@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using io.agora.rtm.jni;
+using static RtmNative.Codes;
 
 namespace RtmNative {
 
@@ -12,7 +13,6 @@ namespace RtmNative {
 		/// <summary>Codes of the calls that have no enum class of their own (initialize, the log settings, setParameters).</summary>
 		public const int ErrOk = 0;
 		public const int ErrInvalidArgument = -2;
-		public const int ErrNotInitialized = -7;
 
 		/// <summary>Limits of the service: attribute keys and values, their totals, subscriptions, channels per count query.</summary>
 		public const int MaxKeyBytes = 32;
@@ -27,10 +27,7 @@ namespace RtmNative {
 		/// <summary>The log filters (RtmClient.LOG_FILTER_*): off, critical, error, warning, info.</summary>
 		public static readonly int [] LogFilters = { 0x0, 0x8, 0xc, 0xe, 0xf };
 
-		bool initialized;
-		string? appId;
 		readonly List<long> handlers = new List<long> ();
-		string? token;
 		string sessionId = "";
 		readonly List<string> subscriptions = new List<string> ();
 
@@ -39,14 +36,7 @@ namespace RtmNative {
 		internal readonly List<Channel> Channels = new List<Channel> ();
 		internal readonly List<CallManager> CallManagers = new List<CallManager> ();
 
-		public string? LogFile { get; private set; }
-		public int LogFileSizeKB { get; private set; } = MaxLogFileSizeKB;
-		public int LogFilter { get; private set; } = 0xf;
-		public string? Parameters { get; private set; }
-
-		internal bool Initialized => initialized;
-
-		static int V (ISwigEnum e) => e.swigValue ();
+		internal bool Initialized { get; private set; }
 
 		internal void EachHandler (Events ev, Action<IRtmServiceEventHandler> call)
 		{
@@ -76,11 +66,10 @@ namespace RtmNative {
 			=> Service.Run (ev => {
 				if (!Service.IsWellFormed (appId, 256) || eventHandler == 0)
 					return ErrInvalidArgument;
-				this.appId = appId;
 				if (!handlers.Contains (eventHandler))
 					handlers.Insert (0, eventHandler);
-				if (!initialized) {
-					initialized = true;
+				if (!Initialized) {
+					Initialized = true;
 					sessionId = Guid.NewGuid ().ToString ("N");
 					Service.InitializedClients++;
 				}
@@ -110,8 +99,8 @@ namespace RtmNative {
 				Channels.Clear ();
 				CallManagers.Clear ();
 				handlers.Clear ();
-				if (initialized) {
-					initialized = false;
+				if (Initialized) {
+					Initialized = false;
 					Service.InitializedClients--;
 				}
 			});
@@ -126,7 +115,7 @@ namespace RtmNative {
 
 		public int login (string? token, string? userId)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (LOGIN_ERR_CODE.LOGIN_ERR_NOT_INITIALIZED);
 				if (UserId != null)
 					return V (LOGIN_ERR_CODE.LOGIN_ERR_ALREADY_LOGGED_IN);
@@ -142,7 +131,6 @@ namespace RtmNative {
 				Service.Online.TryGetValue (userId!, out var previous);
 				previous?.LoggedInElsewhere (ev);
 				UserId = userId;
-				this.token = token;
 				Service.Online [userId!] = this;
 				SetState (ev, CONNECTION_STATE.CONNECTION_STATE_CONNECTED, CONNECTION_CHANGE_REASON.CONNECTION_CHANGE_REASON_LOGIN_SUCCESS);
 				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLoginSuccess (h));
@@ -153,7 +141,7 @@ namespace RtmNative {
 
 		public int logout ()
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (LOGOUT_ERR_CODE.LOGOUT_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (LOGOUT_ERR_CODE.LOGOUT_ERR_USER_NOT_LOGGED_IN);
@@ -177,7 +165,6 @@ namespace RtmNative {
 			}
 			subscriptions.Clear ();
 			UserId = null;
-			token = null;
 		}
 
 		/// <summary>The same user logged in on another client: this one is aborted.</summary>
@@ -187,7 +174,6 @@ namespace RtmNative {
 				c.Drop (ev);
 			subscriptions.Clear ();
 			UserId = null;
-			token = null;
 			SetState (ev, CONNECTION_STATE.CONNECTION_STATE_ABORTED, CONNECTION_CHANGE_REASON.CONNECTION_CHANGE_REASON_REMOTE_LOGIN);
 		}
 
@@ -204,13 +190,12 @@ namespace RtmNative {
 
 		public int renewToken (string? token)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_USER_NOT_LOGGED_IN);
 				if (!Service.IsWellFormed (token, 2048))
 					return V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_INVALID_ARGUMENT);
-				this.token = token;
 				int ok = V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_OK);
 				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onRenewTokenResult (h, token, ok));
 				return 0;
@@ -230,7 +215,7 @@ namespace RtmNative {
 
 		public int sendMessageToPeer (string? peerId, long message, long options)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_USER_NOT_LOGGED_IN);
@@ -242,7 +227,8 @@ namespace RtmNative {
 				int result;
 				if (Service.Online.TryGetValue (peerId!, out var peer)) {
 					var from = UserId;
-					peer.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onMessageReceivedFromPeer (h, from, Ptr.Add (m.Received ())));
+					long received = ev.Lend (m.Received ());
+					peer.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onMessageReceivedFromPeer (h, from, received));
 					result = V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_OK);
 				} else
 					result = V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_PEER_UNREACHABLE);
@@ -260,14 +246,14 @@ namespace RtmNative {
 
 		public int queryPeersOnlineStatus (string?[]? peerIds, int peerCount, long requestId)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (QUERY_PEERS_ONLINE_STATUS_ERR.QUERY_PEERS_ONLINE_STATUS_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (QUERY_PEERS_ONLINE_STATUS_ERR.QUERY_PEERS_ONLINE_STATUS_ERR_USER_NOT_LOGGED_IN);
 				if (!ValidIds (peerIds, peerCount))
 					return V (QUERY_PEERS_ONLINE_STATUS_ERR.QUERY_PEERS_ONLINE_STATUS_ERR_INVALID_ARGUMENT);
 				long id = NewRequest (requestId);
-				var statuses = Ids (peerIds!, peerCount).Select (p => Ptr.Add (PeerStatus.Of (p, Service.IsOnline (p)))).ToArray ();
+				var statuses = Ids (peerIds!, peerCount).Select (p => ev.Lend (PeerStatus.Of (p, Service.IsOnline (p)))).ToArray ();
 				int ok = V (QUERY_PEERS_ONLINE_STATUS_ERR.QUERY_PEERS_ONLINE_STATUS_ERR_OK);
 				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersOnlineStatusResult (h, id, statuses, statuses.Length, ok));
 				return 0;
@@ -281,7 +267,7 @@ namespace RtmNative {
 
 		int Subscription (string?[]? peerIds, int peerCount, long requestId, bool subscribe)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (PEER_SUBSCRIPTION_STATUS_ERR.PEER_SUBSCRIPTION_STATUS_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (PEER_SUBSCRIPTION_STATUS_ERR.PEER_SUBSCRIPTION_STATUS_ERR_USER_NOT_LOGGED_IN);
@@ -303,7 +289,7 @@ namespace RtmNative {
 				}
 				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onSubscriptionRequestResult (h, id, code));
 				if (added.Length > 0) {
-					var statuses = added.Select (p => Ptr.Add (PeerStatus.Of (p, Service.IsOnline (p)))).ToArray ();
+					var statuses = added.Select (p => ev.Lend (PeerStatus.Of (p, Service.IsOnline (p)))).ToArray ();
 					EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onPeersOnlineStatusChanged (h, statuses, statuses.Length));
 				}
 				return 0;
@@ -311,7 +297,7 @@ namespace RtmNative {
 
 		public int queryPeersBySubscriptionOption (int option, long requestId)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR.QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR.QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR_USER_NOT_LOGGED_IN);
@@ -329,7 +315,7 @@ namespace RtmNative {
 		{
 			foreach (var client in Service.Online.Values)
 				if (client.subscriptions.Contains (userId)) {
-					var status = new [] { Ptr.Add (PeerStatus.Of (userId, online)) };
+					var status = new [] { ev.Lend (PeerStatus.Of (userId, online)) };
 					client.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onPeersOnlineStatusChanged (h, status, 1));
 				}
 		}
@@ -383,7 +369,7 @@ namespace RtmNative {
 
 		int AttributeCall (long requestId, Func<Events, int> check, Action<Events, long> done)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_USER_NOT_LOGGED_IN);
@@ -461,29 +447,25 @@ namespace RtmNative {
 			=> keys != null && count >= 0 && count <= keys.Length && keys.Take (count).All (k => !string.IsNullOrEmpty (k));
 
 		public int getUserAttributes (string? userId, long requestId)
-			=> GetUserAttributes (userId, null, 0, requestId);
+			=> GetUserAttributes (userId, true, null, 0, requestId);
 
 		public int getUserAttributesByKeys (string? userId, string?[]? keys, int numberOfKeys, long requestId)
-			=> keys == null ? AttributeCall (requestId, ev => InvalidArgument, (ev, id) => {}) : GetUserAttributes (userId, keys, numberOfKeys, requestId);
+			=> GetUserAttributes (userId, false, keys, numberOfKeys, requestId);
 
-		int GetUserAttributes (string? userId, string?[]? keys, int numberOfKeys, long requestId)
-			=> AttributeCall (requestId, ev => {
-				if (!Service.IsValidId (userId) || (keys != null && !ValidKeys (keys, numberOfKeys)))
-					return InvalidArgument;
-				return 0;
-			}, (ev, id) => {
+		int GetUserAttributes (string? userId, bool all, string?[]? keys, int numberOfKeys, long requestId)
+			=> AttributeCall (requestId, ev => Service.IsValidId (userId) && (all || ValidKeys (keys, numberOfKeys)) ? 0 : InvalidArgument, (ev, id) => {
 				int code = OK;
 				var found = new List<Attribute> ();
 				if (!Service.IsOnline (userId!))
 					code = V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_USER_NOT_FOUND);
 				else if (Service.UserAttributes.TryGetValue (userId!, out var list)) {
-					if (keys == null)
+					if (all)
 						found.AddRange (list);
 					else
-						foreach (var k in keys.Take (numberOfKeys).Distinct ())
+						foreach (var k in keys!.Take (numberOfKeys).Distinct ())
 							found.AddRange (list.Where (a => a.Key == k));
 				}
-				var pointers = found.Select (a => Ptr.Add (new Attribute { Key = a.Key, Value = a.Value })).ToArray ();
+				var pointers = found.Select (a => ev.Lend (new Attribute { Key = a.Key, Value = a.Value })).ToArray ();
 				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetUserAttributesResult (h, id, userId, pointers, pointers.Length, code));
 			});
 
@@ -560,20 +542,16 @@ namespace RtmNative {
 				AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onClearChannelAttributesResult);
 
 		public int getChannelAttributes (string? channelId, long requestId)
-			=> GetChannelAttributes (channelId, null, 0, requestId);
+			=> GetChannelAttributes (channelId, true, null, 0, requestId);
 
 		public int getChannelAttributesByKeys (string? channelId, string?[]? keys, int numberOfKeys, long requestId)
-			=> keys == null ? AttributeCall (requestId, ev => InvalidArgument, (ev, id) => {}) : GetChannelAttributes (channelId, keys, numberOfKeys, requestId);
+			=> GetChannelAttributes (channelId, false, keys, numberOfKeys, requestId);
 
-		int GetChannelAttributes (string? channelId, string?[]? keys, int numberOfKeys, long requestId)
-			=> AttributeCall (requestId, ev => {
-				if (!Service.IsValidId (channelId) || (keys != null && !ValidKeys (keys, numberOfKeys)))
-					return InvalidArgument;
-				return 0;
-			}, (ev, id) => {
-				var all = Service.Rooms.TryGetValue (channelId!, out var room) ? room.Attributes : new List<ChannelAttribute> ();
-				var found = keys == null ? all.ToList () : keys.Take (numberOfKeys).Distinct ().SelectMany (k => all.Where (a => a.Key == k)).ToList ();
-				var pointers = found.Select (a => Ptr.Add (Copy (a))).ToArray ();
+		int GetChannelAttributes (string? channelId, bool all, string?[]? keys, int numberOfKeys, long requestId)
+			=> AttributeCall (requestId, ev => Service.IsValidId (channelId) && (all || ValidKeys (keys, numberOfKeys)) ? 0 : InvalidArgument, (ev, id) => {
+				var attributes = Service.Rooms.TryGetValue (channelId!, out var room) ? room.Attributes : new List<ChannelAttribute> ();
+				var found = all ? attributes.ToList () : keys!.Take (numberOfKeys).Distinct ().SelectMany (k => attributes.Where (a => a.Key == k)).ToList ();
+				var pointers = found.Select (a => ev.Lend (Copy (a))).ToArray ();
 				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetChannelAttributesResult (h, id, pointers, pointers.Length, OK));
 			});
 
@@ -585,17 +563,17 @@ namespace RtmNative {
 		public long createChannel (string? channelId, long eventHandler)
 		{
 			lock (Service.Gate) {
-				if (!initialized || !Service.IsValidId (channelId) || Channels.Any (c => c.Id == channelId))
+				if (!Initialized || !Service.IsValidId (channelId) || Channels.Any (c => c.Id == channelId))
 					return 0;
 				var channel = new Channel (this, channelId!, eventHandler);
 				Channels.Add (channel);
-				return channel.Self = Ptr.Add (channel);
+				return Ptr.Add (channel);
 			}
 		}
 
 		public int getChannelMemberCount (string?[]? channelIds, int channelCount, long requestId)
 			=> Service.Run (ev => {
-				if (!initialized)
+				if (!Initialized)
 					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_USER_NOT_LOGGED_IN);
@@ -604,7 +582,7 @@ namespace RtmNative {
 				if (channelCount > MaxChannelsPerCountQuery)
 					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_EXCEED_LIMIT);
 				long id = NewRequest (requestId);
-				var counts = Ids (channelIds!, channelCount).Select (c => Ptr.Add (new MemberCount {
+				var counts = Ids (channelIds!, channelCount).Select (c => ev.Lend (new MemberCount {
 					ChannelId = c,
 					Count = Service.Rooms.TryGetValue (c, out var room) ? room.Members.Count : 0,
 				})).ToArray ();
@@ -620,11 +598,11 @@ namespace RtmNative {
 			lock (Service.Gate) {
 				var manager = new CallManager (this, eventHandler);
 				CallManagers.Add (manager);
-				return manager.Self = Ptr.Add (manager);
+				return Ptr.Add (manager);
 			}
 		}
 
-		// ---- Settings ----
+		// ---- Settings (the service writes no log: they are checked, not kept) ----
 
 		public int setLogFile (string? filePath)
 		{
@@ -635,7 +613,6 @@ namespace RtmNative {
 				var dir = Path.GetDirectoryName (full);
 				if (Directory.Exists (full) || dir == null || !Directory.Exists (dir))
 					return ErrInvalidArgument;
-				LogFile = full;
 				return ErrOk;
 			} catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is PathTooLongException) {
 				return ErrInvalidArgument;
@@ -643,20 +620,10 @@ namespace RtmNative {
 		}
 
 		public int setLogFileSize (int fileSizeInKBytes)
-		{
-			if (fileSizeInKBytes < MinLogFileSizeKB || fileSizeInKBytes > MaxLogFileSizeKB)
-				return ErrInvalidArgument;
-			LogFileSizeKB = fileSizeInKBytes;
-			return ErrOk;
-		}
+			=> fileSizeInKBytes < MinLogFileSizeKB || fileSizeInKBytes > MaxLogFileSizeKB ? ErrInvalidArgument : ErrOk;
 
 		public int setLogFilter (int filter)
-		{
-			if (Array.IndexOf (LogFilters, filter) < 0)
-				return ErrInvalidArgument;
-			LogFilter = filter;
-			return ErrOk;
-		}
+			=> Array.IndexOf (LogFilters, filter) < 0 ? ErrInvalidArgument : ErrOk;
 
 		/// <summary>Parameters are a JSON object, such as {"rtm.log_level": 1}.</summary>
 		public int setParameters (string? parameters)
@@ -670,7 +637,6 @@ namespace RtmNative {
 			} catch (System.Text.Json.JsonException) {
 				return ErrInvalidArgument;
 			}
-			Parameters = parameters;
 			return ErrOk;
 		}
 	}

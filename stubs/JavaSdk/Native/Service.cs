@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using io.agora.rtm.jni;
+using static RtmNative.Codes;
 
 namespace RtmNative {
 
@@ -22,7 +23,6 @@ namespace RtmNative {
 		internal static readonly Dictionary<string, List<Attribute>> UserAttributes = new Dictionary<string, List<Attribute>> ();
 		internal static readonly Dictionary<string, Room> Rooms = new Dictionary<string, Room> ();
 		internal static int InitializedClients;
-		internal static int AreaCode = RTM_AREA_CODE.AREA_CODE_GLOBAL.swigValue ();
 		static long lastId;
 
 		internal static long NextId () => Interlocked.Increment (ref lastId);
@@ -93,16 +93,18 @@ namespace RtmNative {
 			});
 		}
 
-		/// <summary>The area the service is reached in (RtmServiceContext); RTM_AREA_CODE values.</summary>
+		/// <summary>
+		/// Checks the area the service is to be reached in (RtmServiceContext, RTM_AREA_CODE values). There is
+		/// one service here, reached everywhere, so the area is checked and not kept.
+		/// </summary>
 		internal static int SetServiceContext (ServiceContext? context)
 		{
 			lock (Gate) {
 				if (context == null || !IsAreaCode (context.AreaCode))
-					return SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_FAILURE.swigValue ();
+					return V (SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_FAILURE);
 				if (InitializedClients == 0)
 					return NotInitialized;
-				AreaCode = context.AreaCode;
-				return SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_OK.swigValue ();
+				return V (SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_OK);
 			}
 		}
 
@@ -111,14 +113,19 @@ namespace RtmNative {
 
 		static bool IsAreaCode (int code)
 		{
-			if (code == RTM_AREA_CODE.AREA_CODE_GLOBAL.swigValue ())
+			if (code == V (RTM_AREA_CODE.AREA_CODE_GLOBAL))
 				return true;
 			int all = 0;
 			foreach (var c in new [] { RTM_AREA_CODE.AREA_CODE_CN, RTM_AREA_CODE.AREA_CODE_NA, RTM_AREA_CODE.AREA_CODE_EUR,
 					RTM_AREA_CODE.AREA_CODE_AS, RTM_AREA_CODE.AREA_CODE_JAPAN, RTM_AREA_CODE.AREA_CODE_INDIAN })
-				all |= c.swigValue ();
+				all |= V (c);
 			return code != 0 && (code & ~all) == 0;
 		}
+	}
+
+	/// <summary>The codes and states of the native library are the values of the jni enum constants.</summary>
+	static class Codes {
+		internal static int V (ISwigEnum e) => e.swigValue ();
 	}
 
 	/// <summary>A channel in the service: the clients that joined it, in order, and its attributes.</summary>

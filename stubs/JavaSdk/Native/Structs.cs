@@ -41,10 +41,8 @@ namespace RtmNative {
 		public bool EnableNotificationToChannelMembers;
 	}
 
-	public sealed class SendMessageOptions {
-		public bool EnableOfflineMessaging;
-		public bool EnableHistoricalMessaging;
-	}
+	/// <summary>The options of a send; the Java SDK sets none of them.</summary>
+	public sealed class SendMessageOptions {}
 
 	public sealed class ServiceContext {
 		public int AreaCode = RTM_AREA_CODE.AREA_CODE_GLOBAL.swigValue ();
@@ -68,7 +66,6 @@ namespace RtmNative {
 		public byte[]? Raw;
 		public long MessageId = Service.NextId ();
 		public long ServerReceivedTs;
-		public bool IsOfflineMessage;
 
 		public bool IsRaw => Type == MESSAGE_TYPE.MESSAGE_TYPE_RAW.swigValue ();
 

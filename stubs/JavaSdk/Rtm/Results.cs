@@ -1,8 +1,10 @@
 // Stand-in for the Java SDK (io/agora/rtm): how the public classes hand results to ResultCallbacks and match them to requests.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using Jvm;
 using io.agora.rtm.jni;
+using io.agora.rtm.@internal;
 
 namespace io.agora.rtm {
 
@@ -20,6 +22,7 @@ namespace io.agora.rtm {
 				Vm.Call (callback, "onFailure", "(Lio/agora/rtm/ErrorInfo;)V", new ErrorInfo (errorCode, description));
 		}
 
+		/// <summary>The result of an event: success for the OK constant (or none), otherwise failure with the constant's name.</summary>
 		public static void Deliver (object? callback, ISwigEnum? errorCode, object? result = null)
 		{
 			int code = errorCode?.swigValue () ?? 0;
@@ -29,16 +32,18 @@ namespace io.agora.rtm {
 				Failure (callback, code, errorCode!.toString ());
 		}
 
+		/// <summary>The result of a native call's code, a value of the named jni enum class: success for 0, otherwise failure.</summary>
+		public static void Deliver (object? callback, int code, string enumClass)
+		{
+			if (code == 0)
+				Success (callback);
+			else
+				Failure (callback, code, Describe (enumClass, code));
+		}
+
 		/// <summary>The name of the constant of a jni enum class with this value, such as LOGIN_ERR_INVALID_ARGUMENT.</summary>
 		public static string Describe (string enumClass, int code)
-		{
-			try {
-				var c = Vm.FindClass ("io/agora/rtm/jni/" + enumClass);
-				return ((ISwigEnum) Vm.CallStatic (c, "swigToEnum", $"(I)Lio/agora/rtm/jni/{enumClass};", code)!).toString ();
-			} catch (JavaException) {
-				return enumClass + " " + code;
-			}
-		}
+			=> RtmSdkContext.swigValueToStringSafe (code, Vm.FindClass ("io/agora/rtm/jni/" + enumClass));
 
 		/// <summary>Calls a method of an app's listener, if there is one.</summary>
 		public static void Notify (object? listener, string name, string sig, params object? [] args)
@@ -48,41 +53,29 @@ namespace io.agora.rtm {
 		}
 	}
 
-	/// <summary>The callback waiting for the one result of a call that has no request id (login, join...).</summary>
+	/// <summary>
+	/// The callback waiting for the one result of a call that has no request id (login, join...). The native
+	/// side reports that result on the calling thread before the call returns, so each thread waits on its own.
+	/// </summary>
 	sealed class Pending {
-		object? callback;
-		bool waiting;
+		readonly ThreadLocal<object?> callback = new ThreadLocal<object?> ();
 
-		public void Set (object? callback)
+		public void Set (object? callback) => this.callback.Value = callback;
+
+		object? Take ()
 		{
-			lock (this) {
-				this.callback = callback;
-				waiting = true;
-			}
+			var cb = callback.Value;
+			callback.Value = null;
+			return cb;
 		}
 
-		public bool Take (out object? callback)
-		{
-			lock (this) {
-				callback = this.callback;
-				this.callback = null;
-				var r = waiting;
-				waiting = false;
-				return r;
-			}
-		}
+		public void Complete (ISwigEnum? errorCode, object? result = null) => Results.Deliver (Take (), errorCode, result);
 
-		public void Complete (ISwigEnum? errorCode, object? result = null)
-		{
-			if (Take (out var cb))
-				Results.Deliver (cb, errorCode, result);
-		}
-
-		/// <summary>Reports a failed native call unless its result already came through an event.</summary>
+		/// <summary>Reports a failed native call (a failed call reports no event).</summary>
 		public void Returned (int code, string enumClass)
 		{
-			if (code != 0 && Take (out var cb))
-				Results.Failure (cb, code, Results.Describe (enumClass, code));
+			if (code != 0)
+				Results.Deliver (Take (), code, enumClass);
 		}
 	}
 
@@ -116,7 +109,7 @@ namespace io.agora.rtm {
 			if (done != null)
 				done (callback);
 			else
-				Results.Failure (callback, code, Results.Describe (enumClass, code));
+				Results.Deliver (callback, code, enumClass);
 		}
 
 		/// <summary>Runs a native call whose result names an id known before the call (a message id).</summary>
@@ -126,7 +119,7 @@ namespace io.agora.rtm {
 				callbacks [id] = callback;
 			int code = call ();
 			if (code != 0 && Take (id, out var cb))
-				Results.Failure (cb, code, Results.Describe (enumClass, code));
+				Results.Deliver (cb, code, enumClass);
 		}
 
 		bool Take (long id, out object? callback)

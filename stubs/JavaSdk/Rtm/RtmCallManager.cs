@@ -69,27 +69,24 @@ namespace io.agora.rtm {
 			}
 		}
 
-		static void Returned (object? callback, int code)
-		{
-			if (code == 0)
-				Results.Success (callback);
-			else
-				Results.Failure (callback, code, Results.Describe ("INVITATION_API_CALL_ERR_CODE", code));
-		}
+		// An invitation that is not one of this SDK's reaches the native side as a null pointer, which it refuses.
+		static ILocalCallInvitation? Native (LocalInvitation? invitation) => (invitation as LocalInvitationImpl)?.native;
 
-		static int InvalidArgument => INVITATION_API_CALL_ERR_CODE.INVITATION_API_CALL_ERR_INVALID_ARGUMENT.swigValue ();
+		static IRemoteCallInvitation? Native (RemoteInvitation? invitation) => (invitation as RemoteInvitationImpl)?.native;
+
+		const string CallErrors = "INVITATION_API_CALL_ERR_CODE";
 
 		public override void sendLocalInvitation (LocalInvitation? invitation, object? callback)
-			=> Returned (callback, invitation is LocalInvitationImpl i ? manager.sendLocalInvitation (i.native) : InvalidArgument);
+			=> Results.Deliver (callback, manager.sendLocalInvitation (Native (invitation)), CallErrors);
 
 		public override void cancelLocalInvitation (LocalInvitation? invitation, object? callback)
-			=> Returned (callback, invitation is LocalInvitationImpl i ? manager.cancelLocalInvitation (i.native) : InvalidArgument);
+			=> Results.Deliver (callback, manager.cancelLocalInvitation (Native (invitation)), CallErrors);
 
 		public override void acceptRemoteInvitation (RemoteInvitation? invitation, object? callback)
-			=> Returned (callback, invitation is RemoteInvitationImpl i ? manager.acceptRemoteInvitation (i.native) : InvalidArgument);
+			=> Results.Deliver (callback, manager.acceptRemoteInvitation (Native (invitation)), CallErrors);
 
 		public override void refuseRemoteInvitation (RemoteInvitation? invitation, object? callback)
-			=> Returned (callback, invitation is RemoteInvitationImpl i ? manager.refuseRemoteInvitation (i.native) : InvalidArgument);
+			=> Results.Deliver (callback, manager.refuseRemoteInvitation (Native (invitation)), CallErrors);
 
 		const string L = "Lio/agora/rtm/LocalInvitation;";
 		const string R = "Lio/agora/rtm/RemoteInvitation;";

@@ -79,21 +79,10 @@ namespace io.agora.rtm {
 		}
 
 		public override void sendMessage (RtmMessage? message, object? callback)
-		{
-			var m = client.NativeMessage (message);
-			messages.Run (callback, IMessage.getCPtr (m) == 0 ? 0 : m!.getMessageId (), "CHANNEL_MESSAGE_ERR_CODE", () => channel.sendMessage (m));
-		}
+			=> client.Send (message, false, messages, callback, "CHANNEL_MESSAGE_ERR_CODE", (m, o) => channel.sendMessage (m));
 
 		public override void sendMessage (RtmMessage? message, SendMessageOptions? options, object? callback)
-		{
-			var m = client.NativeMessage (message);
-			var o = new ISendMessageOptions ();
-			try {
-				messages.Run (callback, IMessage.getCPtr (m) == 0 ? 0 : m!.getMessageId (), "CHANNEL_MESSAGE_ERR_CODE", () => channel.sendMessage (m, o));
-			} finally {
-				o.delete ();
-			}
-		}
+			=> client.Send (message, true, messages, callback, "CHANNEL_MESSAGE_ERR_CODE", (m, o) => channel.sendMessage (m, o));
 
 		public override void release ()
 		{

@@ -8,35 +8,18 @@ namespace io.agora.rtm {
 
 	[JavaClass ("io/agora/rtm/RtmClient")]
 	public abstract class RtmClient : JavaObject {
-		public const string AGORA_RTM_END_CALL_PREFIX = "AgoraRTMLegacyEndcallCompatibleMessagePrefix";
-		public const int LOG_FILTER_OFF = 0x0;
-		public const int LOG_FILTER_CRITICAL = 0x8;
-		public const int LOG_FILTER_ERROR = 0xc;
-		public const int LOG_FILTER_WARNING = 0xe;
-		public const int LOG_FILTER_INFO = 0xf;
-
 		public RtmClient () {}
 
 		/// <summary>A client on a new native service, initialized with the app id; null when that fails (an empty app id).</summary>
 		public static RtmClient? createInstance (Context? context, string? appId, [JavaType (JavaNames.RtmClientListener)] object? listener)
-		{
-			if (context == null || string.IsNullOrEmpty (appId))
-				return null;
-			return RtmClientImpl.Create (context, appId, listener);
-		}
+			=> context == null ? null : RtmClientImpl.Create (context, appId, listener);
 
-		public static string getSdkVersion () => RtmNative.Library.getRtmSdkVersion ();
+		public static string getSdkVersion () => AgoraRtmServiceJNI.getRtmSdkVersion ();
 
 		/// <summary>The area the service is reached in; FAILURE also for a code the enum class has no constant for (-2, no client yet).</summary>
 		public static SET_RTM_SERVICE_CONTEXT_ERR_CODE setRtmServiceContext (RtmServiceContext? context)
-		{
-			int code = IRtmService.setRtmServiceContext (context);
-			try {
-				return SET_RTM_SERVICE_CONTEXT_ERR_CODE.swigToEnum (code);
-			} catch (JavaException) {
-				return SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_FAILURE;
-			}
-		}
+			=> (SET_RTM_SERVICE_CONTEXT_ERR_CODE) AgoraRtmServiceJNI.swigToEnumOnError (IRtmService.setRtmServiceContext (context),
+				SET_RTM_SERVICE_CONTEXT_ERR_CODE.SET_RTM_SERVICE_CONTEXT_ERR_FAILURE)!;
 
 		public abstract void login (string? token, string? userId, [JavaType (JavaNames.ResultCallback)] object? callback);
 		public abstract void logout ([JavaType (JavaNames.ResultCallback)] object? callback);

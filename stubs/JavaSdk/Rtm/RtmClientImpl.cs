@@ -24,7 +24,7 @@ namespace io.agora.rtm {
 		bool released;
 
 		/// <summary>The jni service this client works on.</summary>
-		public readonly IRtmService service;
+		internal readonly IRtmService service;
 
 		RtmClientImpl (IRtmService service, object? listener)
 		{
@@ -34,10 +34,10 @@ namespace io.agora.rtm {
 		}
 
 		/// <summary>A client on a new native service; the first one also makes the SDK's context from the app's context.</summary>
-		internal static RtmClientImpl? Create (Context context, string appId, object? listener)
+		internal static RtmClientImpl? Create (Context context, string? appId, object? listener)
 		{
 			RtmSdkContextImpl.Ensure (context);
-			var service = new IRtmService (RtmNative.Library.createRtmService (), true);
+			var service = new IRtmService (AgoraRtmServiceJNI.createRtmService (), true);
 			var client = new RtmClientImpl (service, listener);
 			if (service.initialize (appId, client.handler) != 0) {
 				service.delete ();
@@ -104,36 +104,36 @@ namespace io.agora.rtm {
 		public override RtmMessage createMessage (byte[]? rawMessage, string? description)
 			=> new RtmMessageImpl (service.createMessage (rawMessage, rawMessage?.Length ?? 0, description)!);
 
-		/// <summary>The native message to send for a message: its own, or a new one with the text of another kind of RtmMessage.</summary>
-		internal IMessage? NativeMessage (RtmMessage? message)
+		/// <summary>
+		/// Sends a message on its own native message or, for another kind of RtmMessage (or a received copy),
+		/// on a native one made from its text and bytes for this send and released after it. The result
+		/// reaches the callback by message id; the options, when asked for, are native ones made for the send.
+		/// </summary>
+		internal void Send (RtmMessage? message, bool withOptions, Requests results, object? callback, string enumClass,
+			Func<IMessage?, ISendMessageOptions?, int> send)
 		{
-			if (message == null)
-				return null;
-			if (message is RtmMessageImpl impl && impl.message != null)
-				return impl.message;
-			var raw = (byte[]?) Vm.Call (message, "getRawMessage", "()[B");
-			var text = (string?) Vm.Call (message, "getText", "()Ljava/lang/String;");
-			return raw != null && raw.Length > 0 ? service.createMessage (raw, raw.Length, text) : service.createMessage (text);
+			var own = (message as RtmMessageImpl)?.message;
+			var m = own;
+			if (m == null && message != null) {
+				var raw = (byte[]?) Vm.Call (message, "getRawMessage", "()[B");
+				var text = (string?) Vm.Call (message, "getText", "()Ljava/lang/String;");
+				m = raw != null && raw.Length > 0 ? service.createMessage (raw, raw.Length, text) : service.createMessage (text);
+			}
+			var o = withOptions ? new ISendMessageOptions () : null;
+			try {
+				results.Run (callback, m?.getMessageId () ?? 0, enumClass, () => send (m, o));
+			} finally {
+				o?.delete ();
+				if (m != own)
+					m?.release ();
+			}
 		}
 
 		public override void sendMessageToPeer (string? peerId, RtmMessage? message, object? callback)
-		{
-			var m = NativeMessage (message);
-			messages.Run (callback, IMessage.getCPtr (m) == 0 ? 0 : m!.getMessageId (), "PEER_MESSAGE_ERR_CODE",
-				() => service.sendMessageToPeer (peerId, m));
-		}
+			=> Send (message, false, messages, callback, "PEER_MESSAGE_ERR_CODE", (m, o) => service.sendMessageToPeer (peerId, m));
 
 		public override void sendMessageToPeer (string? peerId, RtmMessage? message, SendMessageOptions? options, object? callback)
-		{
-			var m = NativeMessage (message);
-			var o = new ISendMessageOptions ();
-			try {
-				messages.Run (callback, IMessage.getCPtr (m) == 0 ? 0 : m!.getMessageId (), "PEER_MESSAGE_ERR_CODE",
-					() => service.sendMessageToPeer (peerId, m, o));
-			} finally {
-				o.delete ();
-			}
-		}
+			=> Send (message, true, messages, callback, "PEER_MESSAGE_ERR_CODE", (m, o) => service.sendMessageToPeer (peerId, m, o));
 
 		// ---- Peers' online status ----
 
@@ -157,15 +157,11 @@ namespace io.agora.rtm {
 			requests.Run (callback, "PEER_SUBSCRIPTION_STATUS_ERR", r => service.unsubscribePeersOnlineStatus (ids, ids.Length, r));
 		}
 
+		/// <summary>An option the enum class has no constant for goes to the native side as none, which it refuses.</summary>
 		public override void queryPeersBySubscriptionOption (JavaInteger? option, object? callback)
 		{
-			PEER_SUBSCRIPTION_OPTION o;
-			try {
-				o = PEER_SUBSCRIPTION_OPTION.swigToEnum (option?.intValue () ?? -1);
-			} catch (JavaException e) {
-				Results.Failure (callback, QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR.QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR_FAILURE.swigValue (), e.Message);
-				return;
-			}
+			var o = option == null ? null
+				: SwigEnum.ToEnumOrNull (Vm.FindClass ("io/agora/rtm/jni/PEER_SUBSCRIPTION_OPTION"), option.intValue ()) as PEER_SUBSCRIPTION_OPTION;
 			requests.Run (callback, "QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR", r => service.queryPeersBySubscriptionOption (o, r));
 		}
 
@@ -183,19 +179,14 @@ namespace io.agora.rtm {
 			}).ToArray ();
 		}
 
-		static void Delete (IEnumerable<JavaObject> structs)
-		{
-			foreach (var s in structs)
-				Vm.Call (s, "delete", "()V");
-		}
-
 		void WithUserAttributes (List? attributes, object? callback, Func<IRtmAttribute[], SWIGTYPE_p_long_long, int> call)
 		{
 			var a = UserAttributes (attributes);
 			try {
 				requests.Run (callback, "ATTRIBUTE_OPERATION_ERR", r => call (a, r));
 			} finally {
-				Delete (a);
+				foreach (var s in a)
+					s.delete ();
 			}
 		}
 
@@ -253,7 +244,8 @@ namespace io.agora.rtm {
 			try {
 				requests.Run (callback, "ATTRIBUTE_OPERATION_ERR", r => call (a, o, r));
 			} finally {
-				Delete (a);
+				foreach (var s in a)
+					s.delete ();
 				o.delete ();
 			}
 		}

@@ -11,7 +11,6 @@ namespace io.agora.rtm {
 		public abstract string? getText ();
 		public abstract void setText (string? text);
 		public abstract byte[]? getRawMessage ();
-		public abstract int getMessageType ();
 	}
 
 	/// <summary>A message: one made by a client lives on its native IMessage; one received is a copy of what arrived.</summary>
@@ -20,23 +19,21 @@ namespace io.agora.rtm {
 		internal readonly IMessage? message;
 		string? text;
 		readonly byte[]? raw;
-		readonly int type;
 
 		internal RtmMessageImpl (IMessage message)
 		{
 			this.message = message;
 		}
 
-		RtmMessageImpl (string? text, byte[]? raw, int type)
+		RtmMessageImpl (string? text, byte[]? raw)
 		{
 			this.text = text;
 			this.raw = raw;
-			this.type = type;
 		}
 
-		/// <summary>A copy of a message that the native side hands to an event; it is not kept beyond the event.</summary>
+		/// <summary>A copy of a message that the native side hands to an event; the native one lives only as long as the event.</summary>
 		internal static RtmMessageImpl Copy (IMessage message)
-			=> new RtmMessageImpl (message.getText (), message.getRawMessageData (), message.getMessageType ().swigValue ());
+			=> new RtmMessageImpl (message.getText (), message.getRawMessageData ());
 
 		public override string? getText () => message != null ? message.getText () : text;
 
@@ -50,9 +47,7 @@ namespace io.agora.rtm {
 
 		public override byte[]? getRawMessage () => message != null ? message.getRawMessageData () : raw;
 
-		public override int getMessageType () => message != null ? message.getMessageType ().swigValue () : type;
-
-		public override string toString () => $"{{type: {Results.Describe ("MESSAGE_TYPE", getMessageType ())}, text: {getText ()}}}";
+		public override string toString () => $"{{text: {getText ()}, raw: {getRawMessage ()?.Length ?? 0} bytes}}";
 	}
 
 	[JavaClass ("io/agora/rtm/RtmChannelMember")]
@@ -60,7 +55,7 @@ namespace io.agora.rtm {
 		readonly string? userId;
 		readonly string? channelId;
 
-		public RtmChannelMember (string? userId, string? channelId)
+		internal RtmChannelMember (string? userId, string? channelId)
 		{
 			this.userId = userId;
 			this.channelId = channelId;

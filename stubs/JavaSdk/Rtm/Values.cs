@@ -9,8 +9,6 @@ namespace io.agora.rtm {
 		readonly int errorCode;
 		readonly string? errorDescription;
 
-		public ErrorInfo (int errorCode) : this (errorCode, null) {}
-
 		public ErrorInfo (int errorCode, string? errorDescription)
 		{
 			this.errorCode = errorCode;
@@ -31,7 +29,7 @@ namespace io.agora.rtm {
 
 		public RtmAttribute () {}
 
-		public RtmAttribute (string? key, string? value)
+		internal RtmAttribute (string? key, string? value)
 		{
 			this.key = key;
 			this.value = value;
@@ -54,14 +52,10 @@ namespace io.agora.rtm {
 
 		public RtmChannelAttribute () {}
 
-		public RtmChannelAttribute (string? key, string? value)
+		internal RtmChannelAttribute (string? key, string? value, string? lastUpdateUserId, long lastUpdateTs)
 		{
 			this.key = key;
 			this.value = value;
-		}
-
-		internal RtmChannelAttribute (string? key, string? value, string? lastUpdateUserId, long lastUpdateTs) : this (key, value)
-		{
 			this.lastUpdateUserId = lastUpdateUserId;
 			this.lastUpdateTs = lastUpdateTs;
 		}
@@ -82,11 +76,6 @@ namespace io.agora.rtm {
 
 		public ChannelAttributeOptions () {}
 
-		public ChannelAttributeOptions (bool enableNotificationToChannelMembers)
-		{
-			this.enableNotificationToChannelMembers = enableNotificationToChannelMembers;
-		}
-
 		public bool getEnableNotificationToChannelMembers () => enableNotificationToChannelMembers;
 
 		public void setEnableNotificationToChannelMembers (bool value) => enableNotificationToChannelMembers = value;
@@ -94,9 +83,6 @@ namespace io.agora.rtm {
 
 	[JavaClass ("io/agora/rtm/SendMessageOptions")]
 	public class SendMessageOptions : JavaObject {
-		public bool enableOfflineMessaging;
-		public bool enableHistoricalMessaging;
-
 		public SendMessageOptions () {}
 	}
 

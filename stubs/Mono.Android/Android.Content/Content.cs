@@ -38,10 +38,6 @@ namespace Android.Content {
 		}
 
 		public override JniPeerMembers JniPeerMembers => _members;
-
-		public unsafe string? Action {
-			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAction.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
 	}
 
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]

@@ -41,8 +41,6 @@ namespace Android.Runtime {
 	public class JavaList<T> : JavaCollection<T>, IList<T> {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public JavaList () : base (Vm.NewRef (new ArrayList ()), JniHandleOwnership.TransferLocalRef) {}
-
 		List List => (List) Items;
 
 		public T this [int index] {
@@ -50,18 +48,12 @@ namespace Android.Runtime {
 			set => List.set (index, JNIEnv.ToJava (value));
 		}
 
-		public int IndexOf (T item) => Items.ToList ().IndexOf (JNIEnv.ToJava (item));
-		public void Insert (int index, T item) => ((ArrayList) List).add (index, JNIEnv.ToJava (item));
-		public void RemoveAt (int index) => ((ArrayList) List).remove (index);
+		public int IndexOf (T item) => List.indexOf (JNIEnv.ToJava (item));
+		public void Insert (int index, T item) => List.add (index, JNIEnv.ToJava (item));
+		public void RemoveAt (int index) => List.remove (index);
 
 		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var r = new JavaList<T> (handle, JniHandleOwnership.DoNotTransfer);
-			Vm.Release (handle, transfer);
-			return r;
-		}
+			=> handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (IList<T>? items) => items is JavaList<T> j ? Vm.NewRef (j.Items) : NewJava (new ArrayList (), items);
 	}
@@ -69,24 +61,14 @@ namespace Android.Runtime {
 	public class JavaSet<T> : JavaCollection<T> {
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public JavaSet () : base (Vm.NewRef (new Jvm.Util.HashSet ()), JniHandleOwnership.TransferLocalRef) {}
-
 		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var r = new JavaSet<T> (handle, JniHandleOwnership.DoNotTransfer);
-			Vm.Release (handle, transfer);
-			return r;
-		}
+			=> handle == IntPtr.Zero ? null : new JavaSet<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => items is JavaSet<T> j ? Vm.NewRef (j.Items) : NewJava (new Jvm.Util.HashSet (), items);
 	}
 
 	public class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V> {
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public JavaDictionary () : base (Vm.NewRef (new HashMap ()), JniHandleOwnership.TransferLocalRef) {}
 
 		Map Map => (Map) Vm.Deref (Handle)!;
 
@@ -123,13 +105,7 @@ namespace Android.Runtime {
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 
 		public static IDictionary<K, V>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var r = new JavaDictionary<K, V> (handle, JniHandleOwnership.DoNotTransfer);
-			Vm.Release (handle, transfer);
-			return r;
-		}
+			=> handle == IntPtr.Zero ? null : new JavaDictionary<K, V> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? items)
 		{

@@ -2,7 +2,6 @@
 // the binding makes, working on the in-process VM of Vm/.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Java.Interop;
 using Jvm;
 
@@ -10,19 +9,16 @@ namespace Android.Runtime {
 
 	public static class JNIEnv {
 		static readonly object gate = new object ();
-		static readonly Dictionary<IntPtr, (JavaClass c, string name, string sig)> methodIds = new Dictionary<IntPtr, (JavaClass, string, string)> ();
-		static long lastId = 0x100;
+		static readonly Dictionary<IntPtr, (string name, string sig)> methods = new Dictionary<IntPtr, (string, string)> ();
+		static readonly Dictionary<(JavaClass, string, string), IntPtr> methodIds = new Dictionary<(JavaClass, string, string), IntPtr> ();
 
 		// ---- References ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Vm.NewRef (Vm.Deref (jobject));
-		public static IntPtr NewLocalRef (IntPtr jobject) => Vm.NewRef (Vm.Deref (jobject));
 		public static void DeleteGlobalRef (IntPtr jobject) => Vm.DeleteRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => Vm.DeleteRef (jobject);
 
 		// ---- Classes and objects ----
-
-		public static IntPtr FindClass (string classname) => Vm.NewRef (Vm.FindClass (classname));
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => Vm.NewRef (Vm.ClassOf (Require (jobject)));
 
@@ -34,27 +30,19 @@ namespace Android.Runtime {
 		static object Require (IntPtr jobject)
 			=> Vm.Deref (jobject) ?? throw new JavaException ("java/lang/NullPointerException", "null object");
 
-		/// <summary>Makes an object of the named class, or of the class made for a managed type, without running its constructor.</summary>
+		/// <summary>Makes an object of the named class (for a listener implementor, the class made for it) without running its constructor.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string constructorSignature, params JValue [] constructorParameters)
 			=> Vm.NewRef (Vm.AllocObject (Vm.FindClass (jniClassName)));
 
-		public static IntPtr StartCreateInstance (Type type, string constructorSignature, params JValue [] constructorParameters)
-			=> Vm.NewRef (Vm.AllocObject (Vm.ClassForManagedType (type)));
-
-		public static void FinishCreateInstance (IntPtr instance, string constructorSignature, params JValue [] constructorParameters)
+		public static unsafe void FinishCreateInstance (IntPtr instance, string constructorSignature, params JValue [] constructorParameters)
 		{
 			var o = Require (instance);
-			Vm.RunConstructor (o, Vm.ClassOf (o), constructorSignature, Read (constructorSignature, constructorParameters));
+			fixed (JValue* parms = constructorParameters)
+				Vm.RunConstructor (o, Vm.ClassOf (o), constructorSignature, Read (constructorSignature, parms));
 		}
 
-		static object? [] Read (string sig, JValue [] values)
-		{
-			var (ps, _) = Vm.ParseSignature (sig);
-			var r = new object? [ps.Length];
-			for (int i = 0; i < ps.Length; i++)
-				r [i] = values [i].AsArgument ().Read (ps [i]);
-			return r;
-		}
+		// A JValue is a JniArgumentValue and no more.
+		static unsafe object? [] Read (string sig, JValue* parms) => JniArgumentValue.ReadAll (sig, (JniArgumentValue*) parms);
 
 		// ---- Methods ----
 
@@ -64,34 +52,27 @@ namespace Android.Runtime {
 			if (Vm.FindMethod (c, name, signature, false) == null)
 				throw new JavaException ("java/lang/NoSuchMethodError", $"{c.getName ()}.{name}{signature}");
 			lock (gate) {
-				var id = new IntPtr (++lastId);
-				methodIds [id] = (c, name, signature);
+				if (!methodIds.TryGetValue ((c, name, signature), out var id)) {
+					id = new IntPtr (0x100 + methods.Count + 1);
+					methodIds.Add ((c, name, signature), id);
+					methods.Add (id, (name, signature));
+				}
 				return id;
 			}
 		}
 
 		static unsafe object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			(JavaClass c, string name, string sig) m;
+			(string name, string sig) m;
 			lock (gate)
-				if (!methodIds.TryGetValue (jmethod, out m))
-					throw new JavaException ("java/lang/IllegalArgumentException", "unknown method id");
-			var (ps, _) = Vm.ParseSignature (m.sig);
-			var args = new object? [ps.Length];
-			for (int i = 0; i < ps.Length; i++)
-				args [i] = parms [i].AsArgument ().Read (ps [i]);
-			return Vm.Call (Require (jobject), m.name, m.sig, args);
+				if (!methods.TryGetValue (jmethod, out m))
+					throw new JavaException ("java/lang/IllegalArgumentException", $"0x{jmethod.ToInt64 ():x} is not a method id");
+			return Vm.Call (Require (jobject), m.name, m.sig, Read (m.sig, parms));
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms)!;
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null)!;
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms)!;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null)!;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms)!;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null)!;
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.NewRef (Call (jobject, jmethod, parms));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Vm.NewRef (Call (jobject, jmethod, null));
 
 		// ---- Strings ----
@@ -110,12 +91,10 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IJavaObject? value)
 			=> value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : Vm.NewRef (Vm.Deref (value.Handle));
 
-		public static IntPtr ToLocalJniHandle (string? value) => Vm.NewRef (value);
-
 		// ---- Arrays ----
 
 		/// <summary>The Java value for a managed one: a string, an array, or the Java object of a wrapper.</summary>
-		internal static object? ToJava (object? value, Type? elementType = null) => value switch {
+		internal static object? ToJava (object? value) => value switch {
 			null => null,
 			string or bool or int or long or byte or short or char or float or double => value,
 			IJavaObject o => Vm.Deref (o.Handle),
@@ -135,36 +114,23 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		/// <summary>The managed value for a Java one, as elementType asks.</summary>
+		/// <summary>The managed value of the given type for a Java one: a string, a primitive, an array, or a wrapper.</summary>
 		internal static object? ToManaged (object? value, Type type)
 		{
 			if (value == null)
 				return null;
-			if (type.IsInstanceOfType (value) && (value is string || type.IsPrimitive))
-				return value;
-			if (type.IsInstanceOfType (value) && value is Array copied && type.GetElementType ()!.IsPrimitive)
-				return copied.Clone ();
-			if (type == typeof (string))
-				return (string) value;
-			if (type.IsArray) {
-				var a = (Array) value;
-				var r = Array.CreateInstance (type.GetElementType ()!, a.Length);
+			if (type.IsArray && value is Array a) {
+				var et = type.GetElementType ()!;
+				var r = Array.CreateInstance (et, a.Length);
 				for (int i = 0; i < a.Length; i++)
-					r.SetValue (ToManaged (a.GetValue (i), type.GetElementType ()!), i);
+					r.SetValue (ToManaged (a.GetValue (i), et), i);
 				return r;
 			}
-			if (typeof (IJavaPeerable).IsAssignableFrom (type) || type == typeof (object)) {
-				var h = Vm.NewRef (value);
-				return Vm.GetObject (h, JniHandleOwnership.TransferLocalRef, type == typeof (object) ? typeof (Java.Lang.Object) : type);
-			}
+			if (typeof (IJavaPeerable).IsAssignableFrom (type) || (type == typeof (object) && value is not string))
+				return Vm.GetObject (Vm.NewRef (value), JniHandleOwnership.TransferLocalRef, type == typeof (object) ? typeof (Java.Lang.Object) : type);
 			return Vm.Convert (value, type);
 		}
 
-		public static IntPtr NewArray (string? []? array) => Vm.NewRef (ToJava (array));
-		public static IntPtr NewArray (byte []? array) => Vm.NewRef (ToJava (array));
-		public static IntPtr NewArray (int []? array) => Vm.NewRef (ToJava (array));
-		public static IntPtr NewArray (long []? array) => Vm.NewRef (ToJava (array));
-		public static IntPtr NewArray (bool []? array) => Vm.NewRef (ToJava (array));
 		public static IntPtr NewArray<T> (T []? array) => Vm.NewRef (ToJava (array));
 
 		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
@@ -173,8 +139,6 @@ namespace Android.Runtime {
 			Vm.Release (array_ptr, transfer);
 			return r;
 		}
-
-		public static T? []? GetArray<T> (IntPtr array_ptr) => (T? []?) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		/// <summary>Copies a Java array into a managed one of the same length.</summary>
 		public static void CopyArray<T> (IntPtr src, T []? dest)
@@ -202,14 +166,5 @@ namespace Android.Runtime {
 			for (int i = 0; i < src.Length && i < a.Length; i++)
 				a.SetValue (Vm.Convert (ToJava (src [i]), a.GetType ().GetElementType ()!), i);
 		}
-
-		public static void CopyArray (IntPtr src, string? [] dest) => CopyArray<string?> (src, dest);
-		public static void CopyArray (string? [] src, IntPtr dest) => CopyArray<string?> (src, dest);
-		public static void CopyArray (IntPtr src, byte [] dest) => CopyArray<byte> (src, dest);
-		public static void CopyArray (byte [] src, IntPtr dest) => CopyArray<byte> (src, dest);
-		public static void CopyArray (IntPtr src, long [] dest) => CopyArray<long> (src, dest);
-		public static void CopyArray (long [] src, IntPtr dest) => CopyArray<long> (src, dest);
-		public static void CopyArray (IntPtr src, int [] dest) => CopyArray<int> (src, dest);
-		public static void CopyArray (int [] src, IntPtr dest) => CopyArray<int> (src, dest);
 	}
 }

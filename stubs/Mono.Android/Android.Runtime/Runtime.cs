@@ -21,13 +21,11 @@ namespace Android.Runtime {
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject : IDisposable {
@@ -38,14 +36,7 @@ namespace Android.Runtime {
 	public struct JValue {
 		readonly JniArgumentValue value;
 
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
-		public JValue (sbyte value) { this.value = new JniArgumentValue (value); }
-		public JValue (char value) { this.value = new JniArgumentValue (value); }
-		public JValue (short value) { this.value = new JniArgumentValue (value); }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
-		public JValue (long value) { this.value = new JniArgumentValue (value); }
-		public JValue (float value) { this.value = new JniArgumentValue (value); }
-		public JValue (double value) { this.value = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 		public JValue (IJavaObject? value) { this.value = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 

@@ -1,8 +1,6 @@
 // Stand-in for the Android runtime (Mono.Android; see README.md): the Java.Interop types that the
 // binding calls. JniPeerMembers finds members by "name.signature" and runs them on the VM of Vm/.
 using System;
-using System.Collections.Generic;
-using Android.Runtime;
 using Jvm;
 
 namespace Java.Interop {
@@ -15,7 +13,6 @@ namespace Java.Interop {
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit, Size = 8)]
@@ -31,15 +28,9 @@ namespace Java.Interop {
 		[System.Runtime.InteropServices.FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable? value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
 		/// <summary>Reads the value as the JNI type descriptor says it is.</summary>
@@ -76,16 +67,14 @@ namespace Java.Interop {
 
 		internal JavaClass Class { get; }
 		public JniObjectReference PeerReference { get; }
-		public string Name => Class.Name;
 	}
 
 	public class JniPeerMembers {
-		readonly string jniPeerTypeName;
-		JniType? type;
+		readonly Lazy<JniType> type;
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			this.jniPeerTypeName = jniPeerTypeName;
+			type = new Lazy<JniType> (() => new JniType (Vm.FindClass (jniPeerTypeName)));
 			ManagedPeerType = managedPeerType;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
@@ -94,8 +83,7 @@ namespace Java.Interop {
 		}
 
 		public Type ManagedPeerType { get; }
-		public string JniPeerTypeName => jniPeerTypeName;
-		public JniType JniPeerType => type ??= new JniType (Vm.FindClass (jniPeerTypeName));
+		public JniType JniPeerType => type.Value;
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
 		public JniInstanceFields InstanceFields { get; }
@@ -138,10 +126,11 @@ namespace Java.Interop {
 			{
 				var (name, sig) = Split (encodedMember);
 				var args = JniArgumentValue.ReadAll (sig, parameters);
+				var o = Self (self);
 				// A managed subclass calling its base member runs the Java method, not its own override.
-				if (isVirtual && self.GetType () == members.ManagedPeerType)
-					return Vm.Call (Self (self), name, sig, args);
-				return Vm.CallNonvirtual (Self (self), members.Class, name, sig, args);
+				if (isVirtual && !ReferenceEquals (Vm.PeerOf (o), self))
+					return Vm.Call (o, name, sig, args);
+				return Vm.CallNonvirtual (o, members.Class, name, sig, args);
 			}
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -157,25 +146,13 @@ namespace Java.Interop {
 
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> Invoke (encodedMember, self, parameters, true);
-			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> (bool) Invoke (encodedMember, self, parameters, true)!;
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> (int) Invoke (encodedMember, self, parameters, true)!;
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> (long) Invoke (encodedMember, self, parameters, true)!;
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> Local (Invoke (encodedMember, self, parameters, true));
 
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> Invoke (encodedMember, self, parameters, false);
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> (bool) Invoke (encodedMember, self, parameters, false)!;
 			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> (int) Invoke (encodedMember, self, parameters, false)!;
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> (long) Invoke (encodedMember, self, parameters, false)!;
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-				=> Local (Invoke (encodedMember, self, parameters, false));
 		}
 
 		public sealed class JniStaticMethods {
@@ -208,13 +185,8 @@ namespace Java.Interop {
 			}
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Field (encodedMember).GetValue (Self (self))!;
-			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Field (encodedMember).GetValue (Self (self))!;
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Field (encodedMember).GetValue (Self (self))!;
-			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Local (Field (encodedMember).GetValue (Self (self)));
 
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Field (encodedMember).SetValue (Self (self), value);
-			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Field (encodedMember).SetValue (Self (self), value);
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Field (encodedMember).SetValue (Self (self), value);
 		}
 
 		public sealed class JniStaticFields {

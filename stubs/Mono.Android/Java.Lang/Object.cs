@@ -43,10 +43,10 @@ namespace Java.Lang {
 		{
 			if (handle != IntPtr.Zero)
 				throw new InvalidOperationException ("the handle is already set");
-			javaObject = Vm.Deref (value);
-			handle = Vm.NewRef (javaObject);
+			javaObject = Vm.Deref (value) ?? throw new ArgumentNullException (nameof (value));
+			handle = Vm.NewWrapperRef (javaObject);
 			Vm.Release (value, transfer);
-			Vm.Attach (javaObject!, this);
+			Vm.Attach (javaObject, this);
 		}
 
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
@@ -55,8 +55,10 @@ namespace Java.Lang {
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> GetObject<T> (handle, transfer);
 
-		public static Object? GetObject (IntPtr handle, JniHandleOwnership transfer)
-			=> GetObject<Object> (handle, transfer);
+		~Object ()
+		{
+			Dispose (false);
+		}
 
 		public void Dispose ()
 		{
@@ -90,22 +92,14 @@ namespace Java.Lang {
 		public override bool Equals (object? obj) => obj is Integer i && i.IntValue () == IntValue ();
 
 		public override int GetHashCode () => IntValue ();
-
-		public static implicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public string Name => ((JavaClass) Vm.Deref (Handle)!).getName ();
-
 		/// <summary>Class.forName.</summary>
 		public static Class ForName (string className)
 			=> GetObject<Class> (Vm.NewRef (Vm.FindClass (className.Replace ('.', '/'))), JniHandleOwnership.TransferLocalRef)!;
-
-		/// <summary>The Java class of a wrapped object, as getClass gives it.</summary>
-		public static Class FromObject (IJavaObject o)
-			=> GetObject<Class> (Vm.NewRef (Vm.ClassOf (Vm.Deref (o.Handle)!)), JniHandleOwnership.TransferLocalRef)!;
 	}
 }

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 
 namespace Jvm.Content {
 
@@ -21,8 +20,6 @@ namespace Jvm.Content {
 
 	[JavaClass ("android/content/pm/ApplicationInfo")]
 	public sealed class ApplicationInfo : JavaObject {
-		public string? packageName;
-		public string? dataDir;
 		public string? nativeLibraryDir;
 	}
 
@@ -31,30 +28,19 @@ namespace Jvm.Content {
 		string? action;
 		readonly Dictionary<string, object?> extras = new Dictionary<string, object?> ();
 
-		public Intent () {}
-
 		public Intent (string? action) { this.action = action; }
 
 		public string? getAction () => action;
-
-		public Intent setAction (string? action) { this.action = action; return this; }
 
 		public Intent putExtra (string name, bool value) { extras [name] = value; return this; }
 
 		public bool getBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
 	}
 
+	/// <summary>android/content/IntentFilter; no broadcast is sent here, so what it matches is not kept.</summary>
 	[JavaClass ("android/content/IntentFilter")]
 	public class IntentFilter : JavaObject {
-		readonly List<string> actions = new List<string> ();
-
-		public IntentFilter () {}
-
-		public IntentFilter (string action) { actions.Add (action); }
-
-		public void addAction (string action) => actions.Add (action);
-
-		public bool hasAction (string? action) => action != null && actions.Contains (action);
+		public IntentFilter (string action) {}
 	}
 
 	[JavaClass ("android/content/BroadcastReceiver")]
@@ -62,39 +48,32 @@ namespace Jvm.Content {
 		public abstract void onReceive (Context? context, Intent? intent);
 	}
 
-	/// <summary>android/content/Context; the receivers registered with it get the broadcasts it sends.</summary>
 	[JavaClass ("android/content/Context")]
 	public abstract class Context : JavaObject {
-		public const string CONNECTIVITY_SERVICE = "connectivity";
-
-		public abstract string getPackageName ();
 		public abstract File getFilesDir ();
 		public abstract File getCacheDir ();
 		public abstract ApplicationInfo getApplicationInfo ();
 		public abstract Context getApplicationContext ();
 		public abstract Intent? registerReceiver (BroadcastReceiver? receiver, IntentFilter filter);
-		public abstract void unregisterReceiver (BroadcastReceiver receiver);
-		public abstract void sendBroadcast (Intent intent);
 	}
 
 	/// <summary>android/app/Application: the app's context.</summary>
 	[JavaClass ("android/app/Application")]
 	public class Application : Context {
+		static readonly object gate = new object ();
 		static Application? current;
 		readonly string root;
-		readonly string packageName;
-		readonly List<(BroadcastReceiver receiver, IntentFilter filter)> receivers = new List<(BroadcastReceiver, IntentFilter)> ();
+		readonly List<BroadcastReceiver> receivers = new List<BroadcastReceiver> ();
 
-		public Application (string packageName)
+		Application (string packageName)
 		{
-			this.packageName = packageName;
 			root = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "android-app-" + packageName);
 		}
 
 		/// <summary>The app's context, made on first use, as the Android runtime hands it to the app.</summary>
 		public static Application Current {
 			get {
-				lock (typeof (Application))
+				lock (gate)
 					return current ??= new Application (AppDomain.CurrentDomain.FriendlyName.ToLowerInvariant ().Replace ('-', '_') is var n && n.Contains ('.') ? n : "app." + n);
 			}
 		}
@@ -106,13 +85,10 @@ namespace Jvm.Content {
 			return f;
 		}
 
-		public override string getPackageName () => packageName;
 		public override File getFilesDir () => Dir ("files");
 		public override File getCacheDir () => Dir ("cache");
 
 		public override ApplicationInfo getApplicationInfo () => new ApplicationInfo {
-			packageName = packageName,
-			dataDir = root,
 			nativeLibraryDir = AppContext.BaseDirectory.TrimEnd (System.IO.Path.DirectorySeparatorChar),
 		};
 
@@ -122,29 +98,13 @@ namespace Jvm.Content {
 		{
 			if (receiver != null)
 				lock (receivers)
-					receivers.Add ((receiver, filter));
+					receivers.Add (receiver);
 			return null;
-		}
-
-		public override void unregisterReceiver (BroadcastReceiver receiver)
-		{
-			lock (receivers)
-				receivers.RemoveAll (r => ReferenceEquals (r.receiver, receiver));
 		}
 
 		/// <summary>The receivers registered with this context, in order of registration.</summary>
 		public IReadOnlyList<BroadcastReceiver> Receivers {
-			get { lock (receivers) return receivers.Select (r => r.receiver).ToList (); }
-		}
-
-		/// <summary>Delivers the intent to each receiver whose filter has its action, through a virtual Java call.</summary>
-		public override void sendBroadcast (Intent intent)
-		{
-			List<BroadcastReceiver> targets;
-			lock (receivers)
-				targets = receivers.Where (r => r.filter.hasAction (intent.getAction ())).Select (r => r.receiver).ToList ();
-			foreach (var r in targets)
-				Vm.Call (r, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", this, intent);
+			get { lock (receivers) return receivers.ToArray (); }
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace Jvm {
 	/// <summary>java/lang/Class: a Java class as the VM knows it.</summary>
 	[JavaClass ("java/lang/Class")]
 	public sealed class JavaClass : JavaObject {
-		internal JavaClass (string name, Type? clrType, JavaClass? super, JavaClass[] interfaces, Type? peerType = null)
+		internal JavaClass (string name, Type? clrType, JavaClass? super, JavaClass [] interfaces, Type? peerType = null)
 		{
 			Name = name;
 			ClrType = clrType;
@@ -60,15 +60,13 @@ namespace Jvm {
 		/// <summary>The C# type whose instances are this class's objects.</summary>
 		public Type? ClrType { get; }
 		public JavaClass? Super { get; }
-		public JavaClass[] Interfaces { get; }
+		public JavaClass [] Interfaces { get; }
 		/// <summary>The managed type whose instances are the peers of this class's objects, for a class made for one.</summary>
 		public Type? PeerType { get; }
 		public bool IsInterface => ClrType != null && ClrType.IsInterface;
 		public bool IsArray => Name.StartsWith ("[", StringComparison.Ordinal);
 
-		public string getName () => IsArray ? Name.Replace ('/', '.') : Name.Replace ('/', '.');
-
-		public bool isInstance (object? o) => o != null && IsAssignableFrom (Vm.ClassOf (o));
+		public string getName () => Name.Replace ('/', '.');
 
 		public bool IsAssignableFrom (JavaClass other)
 		{
@@ -77,18 +75,7 @@ namespace Jvm {
 			if (IsArray && other.IsArray)
 				return Name == other.Name || (Name.StartsWith ("[L", StringComparison.Ordinal) && other.Name.StartsWith ("[L", StringComparison.Ordinal)
 					&& Vm.FindClass (Name.Substring (2, Name.Length - 3)).IsAssignableFrom (Vm.FindClass (other.Name.Substring (2, other.Name.Length - 3))));
-			return Ancestors (other).Any (c => c.Name == Name);
-		}
-
-		static IEnumerable<JavaClass> Ancestors (JavaClass c)
-		{
-			yield return c;
-			foreach (var i in c.Interfaces)
-				foreach (var a in Ancestors (i))
-					yield return a;
-			if (c.Super != null)
-				foreach (var a in Ancestors (c.Super))
-					yield return a;
+			return other.Hierarchy ().Any (c => c.Name == Name);
 		}
 
 		/// <summary>This class, then its interfaces and superclasses, nearest first.</summary>

@@ -18,6 +18,9 @@ namespace Jvm.Util {
 	public interface List : Collection {
 		object? get (int index);
 		object? set (int index, object? o);
+		void add (int index, object? o);
+		object? remove (int index);
+		int indexOf (object? o);
 	}
 
 	[JavaClass ("java/util/Set")]
@@ -32,14 +35,13 @@ namespace Jvm.Util {
 		object? remove (object? key);
 		bool containsKey (object? key);
 		void clear ();
-		Set keySet ();
 		IEnumerable<KeyValuePair<object, object?>> Entries { get; }
 	}
 
 	/// <summary>java/util/ArrayList.</summary>
 	[JavaClass ("java/util/ArrayList")]
 	public class ArrayList : JavaObject, List {
-		internal readonly List<object?> items = new List<object?> ();
+		readonly List<object?> items = new List<object?> ();
 
 		public ArrayList () {}
 
@@ -62,7 +64,7 @@ namespace Jvm.Util {
 	/// <summary>java/util/HashSet; keeps the order of insertion, as a LinkedHashSet would.</summary>
 	[JavaClass ("java/util/HashSet")]
 	public class HashSet : JavaObject, Set {
-		internal readonly List<object?> items = new List<object?> ();
+		readonly List<object?> items = new List<object?> ();
 
 		public HashSet () {}
 
@@ -80,8 +82,8 @@ namespace Jvm.Util {
 	/// <summary>java/util/HashMap; keeps the order of insertion, as a LinkedHashMap would.</summary>
 	[JavaClass ("java/util/HashMap")]
 	public class HashMap : JavaObject, Map {
-		internal readonly List<object> keys = new List<object> ();
-		internal readonly Dictionary<object, object?> map = new Dictionary<object, object?> ();
+		readonly List<object> keys = new List<object> ();
+		readonly Dictionary<object, object?> map = new Dictionary<object, object?> ();
 
 		public HashMap () {}
 
@@ -109,7 +111,6 @@ namespace Jvm.Util {
 		}
 
 		public void clear () { map.Clear (); keys.Clear (); }
-		public Set keySet () => new HashSet (keys);
 
 		public IEnumerable<KeyValuePair<object, object?>> Entries {
 			get { foreach (var k in keys) yield return new KeyValuePair<object, object?> (k, map [k]); }

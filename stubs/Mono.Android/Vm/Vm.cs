@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Text;
@@ -21,7 +22,7 @@ namespace Jvm {
 		static readonly object gate = new object ();
 		static long lastHandle = 0x1000;
 		static readonly Dictionary<IntPtr, object> refs = new Dictionary<IntPtr, object> ();
-		static readonly Dictionary<object, IJavaPeerable> wrappers = new Dictionary<object, IJavaPeerable> (ReferenceEqualityComparer.Instance);
+		static readonly ConditionalWeakTable<object, WeakReference<IJavaPeerable>> wrappers = new ConditionalWeakTable<object, WeakReference<IJavaPeerable>> ();
 		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
 		static Dictionary<string, Type>? javaTypes;         // Java name -> stand-in C# type
 		static Dictionary<string, List<Type>>? boundTypes;  // Java name -> binding types registered for it
@@ -33,13 +34,22 @@ namespace Jvm {
 
 		// ---- References (rule 1) ----
 
-		public static IntPtr NewRef (object? o)
+		public static IntPtr NewRef (object? o) => Add (o);
+
+		/// <summary>
+		/// The reference that a wrapper holds to its Java object. The wrapper keeps the object alive
+		/// itself, so the table holds it weakly: a peer and its Java object, each keeping the other,
+		/// are collected together once neither side uses them, as the runtime's GC bridge does.
+		/// </summary>
+		public static IntPtr NewWrapperRef (object o) => Add (new WeakReference<object> (o));
+
+		static IntPtr Add (object? entry)
 		{
-			if (o == null)
+			if (entry == null)
 				return IntPtr.Zero;
 			lock (gate) {
 				var h = new IntPtr (++lastHandle);
-				refs.Add (h, o);
+				refs.Add (h, entry);
 				return h;
 			}
 		}
@@ -49,7 +59,7 @@ namespace Jvm {
 			if (handle == IntPtr.Zero)
 				return null;
 			lock (gate) {
-				if (refs.TryGetValue (handle, out var o))
+				if (refs.TryGetValue (handle, out var o) && (o is not WeakReference<object> w || w.TryGetTarget (out o)))
 					return o;
 			}
 			throw new JavaException ("java/lang/IllegalStateException", $"JNI reference 0x{handle.ToInt64 ():x} is not valid (deleted or never made)");
@@ -64,8 +74,6 @@ namespace Jvm {
 					throw new JavaException ("java/lang/IllegalStateException", $"JNI reference 0x{handle.ToInt64 ():x} deleted twice or never made");
 			}
 		}
-
-		public static int ReferenceCount { get { lock (gate) return refs.Count; } }
 
 		// ---- Classes (rule 2) ----
 
@@ -321,7 +329,7 @@ namespace Jvm {
 		public static object? Convert (object? value, Type to)
 		{
 			if (value == null)
-				return to.IsValueType ? Activator.CreateInstance (to) : null;
+				return to.IsValueType ? throw new JavaException ("java/lang/NullPointerException", $"null where a {to.Name} is expected") : null;
 			if (to.IsInstanceOfType (value))
 				return value;
 			if (to.IsArray && value is Array a) {
@@ -332,18 +340,21 @@ namespace Jvm {
 			}
 			if (to.IsPrimitive && value is IConvertible)
 				return System.Convert.ChangeType (value, to);
-			throw new JavaException ("java/lang/ClassCastException", $"{ClassOf (value).getName ()} cannot be cast to {to.Name}");
+			var from = value is string or Array or JavaObject ? ClassOf (value).getName () : value.GetType ().Name;
+			throw new JavaException ("java/lang/ClassCastException", $"{from} cannot be cast to {to.Name}");
 		}
 
 		static object? Run (MethodBase m, object? self, object? [] args)
 		{
 			var ps = m.GetParameters ();
+			if (args.Length != ps.Length)
+				throw new JavaException ("java/lang/IllegalArgumentException", $"{m.DeclaringType?.Name}.{m.Name} takes {ps.Length} arguments, given {args.Length}");
 			var converted = new object? [ps.Length];
 			for (int i = 0; i < ps.Length; i++)
-				converted [i] = Convert (i < args.Length ? args [i] : null, ps [i].ParameterType);
+				converted [i] = Convert (args [i], ps [i].ParameterType);
 			try {
 				var r = m.Invoke (self, converted);
-				for (int i = 0; i < ps.Length && i < args.Length; i++)
+				for (int i = 0; i < ps.Length; i++)
 					if (args [i] is Array orig && converted [i] is Array conv && !ReferenceEquals (orig, conv))
 						for (int j = 0; j < orig.Length; j++)
 							orig.SetValue (Convert (conv.GetValue (j), orig.GetType ().GetElementType ()!), j);
@@ -382,9 +393,9 @@ namespace Jvm {
 		/// <summary>Makes an object of a Java class without running a constructor (AllocObject).</summary>
 		public static object AllocObject (JavaClass c)
 		{
-			if (c.ClrType == null || c.ClrType.IsAbstract || c.ClrType.IsInterface)
+			if (c.ClrType == null || c.ClrType.IsInterface || (c.ClrType.IsAbstract && c.PeerType == null))
 				throw new JavaException ("java/lang/InstantiationException", c.getName ());
-			var o = RuntimeHelpers.GetUninitializedObject (c.ClrType);
+			var o = RuntimeHelpers.GetUninitializedObject (c.ClrType.IsAbstract ? Concrete (c.ClrType) : c.ClrType);
 			if (c.PeerType != null)
 				((JavaObject) o).acwClass = c;
 			return o;
@@ -396,12 +407,34 @@ namespace Jvm {
 			Run (RequireMethod (k, "<init>", sig, false), o, args);
 		}
 
-		/// <summary>Creates an object of a Java class and runs the constructor with the given signature (NewObject).</summary>
-		public static object NewObject (JavaClass c, string sig, params object? [] args)
+		static readonly Dictionary<Type, Type> concreteTypes = new Dictionary<Type, Type> ();
+		static ModuleBuilder? concreteModule;
+
+		/// <summary>
+		/// The class made for a managed subclass of an abstract Java class is concrete: its objects are of a
+		/// subclass whose abstract methods, reached only where the peer does not implement them, throw AbstractMethodError.
+		/// </summary>
+		static Type Concrete (Type abstractType)
 		{
-			var o = AllocObject (c);
-			RunConstructor (o, c, sig, args);
-			return o;
+			lock (concreteTypes) {
+				if (concreteTypes.TryGetValue (abstractType, out var made))
+					return made;
+				concreteModule ??= AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("Jvm.Acw"), AssemblyBuilderAccess.Run).DefineDynamicModule ("Jvm.Acw");
+				var tb = concreteModule.DefineType (abstractType.FullName + "$Acw", TypeAttributes.Public | TypeAttributes.Sealed, abstractType);
+				var javaName = abstractType.GetCustomAttribute<JavaClassAttribute> (false)!.Name.Replace ('/', '.');
+				var error = typeof (JavaException).GetConstructor (new [] { typeof (string), typeof (string) })!;
+				foreach (var m in abstractType.GetMethods (All).Where (m => m.IsAbstract)) {
+					var mb = tb.DefineMethod (m.Name, (m.Attributes & ~MethodAttributes.Abstract & ~MethodAttributes.NewSlot) | MethodAttributes.Final,
+						m.ReturnType, m.GetParameters ().Select (p => p.ParameterType).ToArray ());
+					var il = mb.GetILGenerator ();
+					il.Emit (OpCodes.Ldstr, "java/lang/AbstractMethodError");
+					il.Emit (OpCodes.Ldstr, $"{javaName}.{m.Name}");
+					il.Emit (OpCodes.Newobj, error);
+					il.Emit (OpCodes.Throw);
+					tb.DefineMethodOverride (mb, m);
+				}
+				return concreteTypes [abstractType] = tb.CreateType ();
+			}
 		}
 
 		// ---- Calls from Java into managed code (rule 5) ----
@@ -501,13 +534,15 @@ namespace Jvm {
 
 		// ---- Peers and wrappers (rules 4 and 6) ----
 
-		/// <summary>Links a managed object to the Java object it wraps; a managed subclass or implementation becomes its peer.</summary>
+		/// <summary>
+		/// Links a managed object to the Java object it wraps; a managed subclass or implementation becomes its peer.
+		/// The wrapper kept for a Java object is held weakly: one that nothing uses any more is collected and releases its reference.
+		/// </summary>
 		public static void Attach (object javaObject, IJavaPeerable managed)
 		{
 			lock (gate) {
-				LoadClassPath ();
-				if (!wrappers.ContainsKey (javaObject))
-					wrappers [javaObject] = managed;
+				if (!wrappers.TryGetValue (javaObject, out var w) || !w.TryGetTarget (out _))
+					wrappers.AddOrUpdate (javaObject, new WeakReference<IJavaPeerable> (managed));
 				if (javaObject is JavaObject jo && jo.peer == null && jo.acwClass?.PeerType?.IsInstanceOfType (managed) == true)
 					jo.peer = managed;
 			}
@@ -516,7 +551,7 @@ namespace Jvm {
 		public static void Detach (object javaObject, IJavaPeerable managed)
 		{
 			lock (gate) {
-				if (wrappers.TryGetValue (javaObject, out var w) && ReferenceEquals (w, managed))
+				if (wrappers.TryGetValue (javaObject, out var w) && (!w.TryGetTarget (out var kept) || ReferenceEquals (kept, managed)))
 					wrappers.Remove (javaObject);
 				if (javaObject is JavaObject jo && ReferenceEquals (jo.peer, managed))
 					jo.peer = null;
@@ -531,19 +566,34 @@ namespace Jvm {
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var o = Deref (handle)!;
-			IJavaPeerable? result;
+			try {
+				var o = Deref (handle)!;
+				var kept = Kept (o, target);
+				if (kept != null)
+					return kept;
+				var made = (IJavaPeerable) Activator.CreateInstance (WrapperType (ClassOf (o), target), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
+				// Another thread may have made one first; the one kept is the one handed out.
+				kept = Kept (o, target) ?? made;
+				if (!ReferenceEquals (kept, made))
+					((IDisposable) made).Dispose ();
+				return kept;
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			} finally {
+				Release (handle, transfer);
+			}
+		}
+
+		static IJavaPeerable? Kept (object o, Type target)
+		{
 			lock (gate) {
 				LoadClassPath ();
-				wrappers.TryGetValue (o, out result);
+				if (PeerOf (o) is IJavaPeerable peer && target.IsInstanceOfType (peer))
+					return peer;
+				return wrappers.TryGetValue (o, out var w) && w.TryGetTarget (out var kept) && target.IsInstanceOfType (kept) ? kept : null;
 			}
-			if (result == null || !target.IsInstanceOfType (result)) {
-				var type = WrapperType (ClassOf (o), target);
-				result = (IJavaPeerable) Activator.CreateInstance (type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
-			}
-			Release (handle, transfer);
-			return result;
 		}
 
 		public static void Release (IntPtr handle, JniHandleOwnership transfer)
