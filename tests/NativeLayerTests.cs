@@ -37,7 +37,7 @@ namespace Tests {
 			public override void OnLogout (LOGOUT_ERR_CODE? p0) => Add ("Logout", p0);
 			public override void OnMessageReceivedFromPeer (string? p0, IMessage? p1) => Messages.Add ((p0, p1?.Text));
 			public override void OnPeersOnlineStatusChanged (PeerOnlineStatus[]? p0, int p1) => Add ("PeersOnlineStatusChanged", p1);
-			public override void OnQueryPeersBySubscriptionOptionResult (long p0, string[]? p1, int p2, QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR? p3) => Add ("QueryPeersBySubscriptionOption", p2, p3);
+			public override void OnQueryPeersBySubscriptionOptionResult (long p0, string?[]? p1, int p2, QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR? p3) => Add ("QueryPeersBySubscriptionOption", p2, p3);
 			public override void OnQueryPeersOnlineStatusResult (long p0, PeerOnlineStatus[]? p1, int p2, QUERY_PEERS_ONLINE_STATUS_ERR? p3)
 			{
 				Add ("QueryPeersOnlineStatus", p2, p3);
