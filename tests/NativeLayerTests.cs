@@ -37,7 +37,7 @@ namespace Tests {
 			public override void OnLogout (LOGOUT_ERR_CODE? p0) => Add ("Logout", p0);
 			public override void OnMessageReceivedFromPeer (string? p0, IMessage? p1) => Messages.Add ((p0, p1?.Text));
 			public override void OnPeersOnlineStatusChanged (PeerOnlineStatus[]? p0, int p1) => Add ("PeersOnlineStatusChanged", p1);
-			public override void OnQueryPeersBySubscriptionOptionResult (long p0, string?[]? p1, int p2, QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR? p3) => Add ("QueryPeersBySubscriptionOption", p2, p3);
+			public override void OnQueryPeersBySubscriptionOptionResult (long p0, string?[]? p1, int p2, QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR? p3) => Add ("QueryPeersBySubscriptionOption", p0, string.Join (",", p1!), p2, p3);
 			public override void OnQueryPeersOnlineStatusResult (long p0, PeerOnlineStatus[]? p1, int p2, QUERY_PEERS_ONLINE_STATUS_ERR? p3)
 			{
 				Add ("QueryPeersOnlineStatus", p2, p3);
@@ -209,10 +209,14 @@ namespace Tests {
 			long status = AgoraRtmServiceJNI.New_PeerOnlineStatus ();
 			AgoraRtmServiceJNI.PeerOnlineStatus_peerId_set (status, null, "peer");
 			AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersOnlineStatusResult (service, 42, new [] { status }, 1, 0);
+			// A Java Object[] of strings, as the native library hands over peer ids.
+			var ids = new [] { "gull", "tern" }.Select (id => Java.Lang.Object.GetObject<Java.Lang.Object> (Android.Runtime.JNIEnv.NewString (id), Android.Runtime.JniHandleOwnership.TransferLocalRef)).ToArray ();
+			AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersBySubscriptionOptionResult (service, 99, ids, 2, 3);
 			Assert.Equal (new [] {
 				"ConnectionStateChanged CONNECTION_STATE_RECONNECTING CONNECTION_CHANGE_REASON_INTERRUPTED",
 				"LoginFailure LOGIN_ERR_INVALID_TOKEN",
 				"QueryPeersOnlineStatus 1 QUERY_PEERS_ONLINE_STATUS_ERR_OK",
+				"QueryPeersBySubscriptionOption 99 gull,tern 2 " + QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR.SwigToEnum (3),
 			}, service.Events);
 			Assert.Equal ((42L, "peer", false, 0), service.Statuses.Single ());
 

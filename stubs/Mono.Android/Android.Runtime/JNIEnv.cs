@@ -107,7 +107,7 @@ namespace Android.Runtime {
 			var et = a.GetType ().GetElementType ()!;
 			if (et.IsPrimitive || et == typeof (string))
 				return (Array) a.Clone ();
-			var javaType = typeof (IJavaObject).IsAssignableFrom (et) ? Vm.ClassForManagedType (et).ClrType ?? typeof (object) : typeof (object);
+			var javaType = typeof (IJavaObject).IsAssignableFrom (et) ? Vm.ArrayElementType (Vm.ClassForManagedType (et)) ?? typeof (object) : typeof (object);
 			var r = Array.CreateInstance (javaType, a.Length);
 			for (int i = 0; i < a.Length; i++)
 				r.SetValue (ToJava (a.GetValue (i)), i);

@@ -144,8 +144,7 @@ namespace Jvm {
 				Type? et = element switch {
 					"Z" => typeof (bool), "B" => typeof (byte), "C" => typeof (char), "S" => typeof (short),
 					"I" => typeof (int), "J" => typeof (long), "F" => typeof (float), "D" => typeof (double),
-					_ => element.StartsWith ("L", StringComparison.Ordinal) ? FindClassLocked (element.Substring (1, element.Length - 2)).ClrType
-						: FindClassLocked (element).ClrType,
+					_ => ArrayElementType (FindClassLocked (element.StartsWith ("L", StringComparison.Ordinal) ? element.Substring (1, element.Length - 2) : element)),
 				};
 				c = new JavaClass (name, et?.MakeArrayType (), obj, Array.Empty<JavaClass> ());
 			} else if (name == "java/lang/String") {
@@ -171,6 +170,9 @@ namespace Jvm {
 			classes [name] = c;
 			return c;
 		}
+
+		/// <summary>The C# element type of a Java array of the given class: a Java Object[] holds any Java object, strings and arrays included.</summary>
+		public static Type? ArrayElementType (JavaClass c) => c.Name == "java/lang/Object" ? typeof (object) : c.ClrType;
 
 		/// <summary>The Java class made for a managed subclass or implementation (an Android callable wrapper).</summary>
 		static JavaClass MakeAcwClassLocked (string name, Type managed)
