@@ -414,10 +414,20 @@ namespace Tests {
 		public void Job10_SessionUpkeep ()
 		{
 			using var a = new User ();
+			using var b = new User ();
 			Ok (cb => a.Client.RenewToken ("renewed-token", cb));
-			Assert.Equal (0, a.Client.SetLogFile (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "rtm-test.log")));
-			Assert.Equal (0, a.Client.SetLogFileSize (1024));
-			Assert.Equal (0, a.Client.SetLogFilter (RtmClient.LogFilterWarning));
+			var log = System.IO.Path.Combine (System.IO.Path.GetTempPath (), NewId () + ".log");
+			Assert.Equal (0, a.Client.SetLogFile (log));
+			Assert.Equal (0, a.Client.SetLogFileSize (1));
+			Assert.Equal (0, a.Client.SetLogFilter (RtmClient.LogFilterInfo));
+			for (int i = 0; i < 60; i++)
+				Ok (cb => b.Client.SendMessageToPeer (a.Id, b.Client.CreateMessage ("note " + i), cb));
+			var written = System.IO.File.ReadAllBytes (log);
+			Assert.InRange (written.Length, 1, 1024);
+			Assert.Equal (0, a.Client.SetLogFilter (RtmClient.LogFilterOff));
+			Ok (cb => b.Client.SendMessageToPeer (a.Id, b.Client.CreateMessage ("unlogged"), cb));
+			Assert.Equal (written, System.IO.File.ReadAllBytes (log));
+			System.IO.File.Delete (log);
 			Assert.Equal (0, a.Client.SetParameters ("{\"rtm.log_level\": 1}"));
 			Assert.Equal (SET_RTM_SERVICE_CONTEXT_ERR_CODE.SetRtmServiceContextErrOk.SwigValue (), RtmClient.SetRtmServiceContext (new IO.Agora.Rtm.RtmServiceContext ())!.SwigValue ());
 			Assert.True (RtmNative.Service.WarnTokenExpiry (a.Id));
@@ -429,12 +439,21 @@ namespace Tests {
 		public void Job10_InvalidValuesGiveErrorCodes ()
 		{
 			using var a = new User ();
+			var log = System.IO.Path.Combine (System.IO.Path.GetTempPath (), NewId () + ".log");
+			Assert.Equal (0, a.Client.SetLogFile (log));
+			Assert.Equal (0, a.Client.SetLogFilter (RtmClient.LogFilterError));
+			Ok (cb => a.Client.RenewToken ("renewed-token", cb));
 			Assert.NotEqual (0, a.Client.SetLogFileSize (-1));
 			Assert.NotEqual (0, a.Client.SetLogFilter (0x7));
 			Assert.NotEqual (0, a.Client.SetParameters ("not json"));
 			Assert.NotEqual (0, a.Client.SetLogFile (""));
 			Assert.Equal (SET_RTM_SERVICE_CONTEXT_ERR_CODE.SetRtmServiceContextErrFailure.SwigValue (), RtmClient.SetRtmServiceContext (null)!.SwigValue ());
 			Assert.Equal (RENEW_TOKEN_ERR_CODE.RenewTokenErrInvalidArgument.SwigValue (), Fails (cb => a.Client.RenewToken ("", cb)));
+			// The Error filter keeps the refused calls and drops the successful renewal.
+			var lines = System.IO.File.ReadAllLines (log);
+			System.IO.File.Delete (log);
+			Assert.Equal (5, lines.Length);
+			Assert.All (lines, l => Assert.Contains (" ERROR ", l));
 		}
 	}
 }

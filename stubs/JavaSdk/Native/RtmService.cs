@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using io.agora.rtm.jni;
 using static RtmNative.Codes;
@@ -14,16 +15,6 @@ namespace RtmNative {
 		public const int ErrOk = 0;
 		public const int ErrInvalidArgument = -2;
 
-		/// <summary>Limits of the service: attribute keys and values, their totals, subscriptions, channels per count query.</summary>
-		public const int MaxKeyBytes = 32;
-		public const int MaxValueBytes = 8 * 1024;
-		public const int MaxUserAttributesBytes = 16 * 1024;
-		public const int MaxChannelAttributesBytes = 32 * 1024;
-		public const int MaxChannelAttributes = 32;
-		public const int MaxSubscriptions = 512;
-		public const int MaxChannelsPerCountQuery = 32;
-		public const int MinLogFileSizeKB = 512;
-		public const int MaxLogFileSizeKB = 10 * 1024;
 		/// <summary>The log filters (RtmClient.LOG_FILTER_*): off, critical, error, warning, info.</summary>
 		public static readonly int [] LogFilters = { 0x0, 0x8, 0xc, 0xe, 0xf };
 
@@ -38,8 +29,10 @@ namespace RtmNative {
 
 		internal bool Initialized { get; private set; }
 
-		internal void EachHandler (Events ev, Action<IRtmServiceEventHandler> call)
+		/// <summary>Reports an event to this client's handlers, and logs it: an error where it carries an error code.</summary>
+		internal void EachHandler (Events ev, string name, int code, Action<IRtmServiceEventHandler> call)
 		{
+			Log (code != 0, code != 0 ? name + " " + code : name);
 			foreach (var h in handlers)
 				ev.To<ServiceEventHandler, IRtmServiceEventHandler> (h, call);
 		}
@@ -48,8 +41,17 @@ namespace RtmNative {
 		{
 			State = V (state);
 			int s = V (state), r = V (reason);
-			EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onConnectionStateChanged (h, s, r));
+			EachHandler (ev, $"onConnectionStateChanged {s} {r}", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onConnectionStateChanged (h, s, r));
 		}
+
+		/// <summary>Runs a call of this client's under the service's lock; a call it refuses (a code other than 0) is logged as an error.</summary>
+		int Run (Func<Events, int> body, [CallerMemberName] string call = "")
+			=> Service.Run (ev => {
+				int code = body (ev);
+				if (code != 0)
+					Log (true, call + " refused " + code);
+				return code;
+			});
 
 		/// <summary>Writes a new request id where the caller asked for it, before any event is delivered.</summary>
 		static long NewRequest (long requestIdPtr)
@@ -63,8 +65,8 @@ namespace RtmNative {
 		// ---- Instance ----
 
 		public int initialize (string? appId, long eventHandler)
-			=> Service.Run (ev => {
-				if (!Service.IsWellFormed (appId, 256) || eventHandler == 0)
+			=> Run (ev => {
+				if (!Service.IsWellFormed (appId) || eventHandler == 0)
 					return ErrInvalidArgument;
 				if (!handlers.Contains (eventHandler))
 					handlers.Insert (0, eventHandler);
@@ -114,7 +116,7 @@ namespace RtmNative {
 		// ---- Login ----
 
 		public int login (string? token, string? userId)
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (LOGIN_ERR_CODE.LOGIN_ERR_NOT_INITIALIZED);
 				if (UserId != null)
@@ -122,10 +124,10 @@ namespace RtmNative {
 				if (!Service.IsValidId (userId))
 					return V (LOGIN_ERR_CODE.LOGIN_ERR_INVALID_ARGUMENT);
 				SetState (ev, CONNECTION_STATE.CONNECTION_STATE_CONNECTING, CONNECTION_CHANGE_REASON.CONNECTION_CHANGE_REASON_LOGIN);
-				if (!string.IsNullOrEmpty (token) && !Service.IsWellFormed (token, 2048)) {
+				if (!string.IsNullOrEmpty (token) && !Service.IsWellFormed (token)) {
 					SetState (ev, CONNECTION_STATE.CONNECTION_STATE_DISCONNECTED, CONNECTION_CHANGE_REASON.CONNECTION_CHANGE_REASON_LOGIN_FAILURE);
 					int code = V (LOGIN_ERR_CODE.LOGIN_ERR_INVALID_TOKEN);
-					EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLoginFailure (h, code));
+					EachHandler (ev, "onLoginFailure", code, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLoginFailure (h, code));
 					return 0;
 				}
 				Service.Online.TryGetValue (userId!, out var previous);
@@ -133,14 +135,14 @@ namespace RtmNative {
 				UserId = userId;
 				Service.Online [userId!] = this;
 				SetState (ev, CONNECTION_STATE.CONNECTION_STATE_CONNECTED, CONNECTION_CHANGE_REASON.CONNECTION_CHANGE_REASON_LOGIN_SUCCESS);
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLoginSuccess (h));
+				EachHandler (ev, "onLoginSuccess", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLoginSuccess (h));
 				if (previous == null)
 					NotifySubscribers (ev, userId!, true);
 				return 0;
 			});
 
 		public int logout ()
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (LOGOUT_ERR_CODE.LOGOUT_ERR_NOT_INITIALIZED);
 				if (UserId == null)
@@ -148,7 +150,7 @@ namespace RtmNative {
 				GoOffline (ev);
 				SetState (ev, CONNECTION_STATE.CONNECTION_STATE_DISCONNECTED, CONNECTION_CHANGE_REASON.CONNECTION_CHANGE_REASON_LOGOUT);
 				int ok = V (LOGOUT_ERR_CODE.LOGOUT_ERR_OK);
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLogout (h, ok));
+				EachHandler (ev, "onLogout", ok, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onLogout (h, ok));
 				return 0;
 			});
 
@@ -189,15 +191,15 @@ namespace RtmNative {
 		}
 
 		public int renewToken (string? token)
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_USER_NOT_LOGGED_IN);
-				if (!Service.IsWellFormed (token, 2048))
+				if (!Service.IsWellFormed (token))
 					return V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_INVALID_ARGUMENT);
 				int ok = V (RENEW_TOKEN_ERR_CODE.RENEW_TOKEN_ERR_OK);
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onRenewTokenResult (h, token, ok));
+				EachHandler (ev, "onRenewTokenResult", ok, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onRenewTokenResult (h, token, ok));
 				return 0;
 			});
 
@@ -214,7 +216,7 @@ namespace RtmNative {
 		}
 
 		public int sendMessageToPeer (string? peerId, long message, long options)
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_NOT_INITIALIZED);
 				if (UserId == null)
@@ -228,12 +230,12 @@ namespace RtmNative {
 				if (Service.Online.TryGetValue (peerId!, out var peer)) {
 					var from = UserId;
 					long received = ev.Lend (m.Received ());
-					peer.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onMessageReceivedFromPeer (h, from, received));
+					peer.EachHandler (ev, "onMessageReceivedFromPeer", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onMessageReceivedFromPeer (h, from, received));
 					result = V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_OK);
 				} else
 					result = V (PEER_MESSAGE_ERR_CODE.PEER_MESSAGE_ERR_PEER_UNREACHABLE);
 				long id = m.MessageId;
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onSendMessageResult (h, id, result));
+				EachHandler (ev, "onSendMessageResult", result, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onSendMessageResult (h, id, result));
 				return 0;
 			});
 
@@ -245,7 +247,7 @@ namespace RtmNative {
 		static string[] Ids (string?[] ids, int count) => ids.Take (count).Distinct ().ToArray ()!;
 
 		public int queryPeersOnlineStatus (string?[]? peerIds, int peerCount, long requestId)
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (QUERY_PEERS_ONLINE_STATUS_ERR.QUERY_PEERS_ONLINE_STATUS_ERR_NOT_INITIALIZED);
 				if (UserId == null)
@@ -255,7 +257,7 @@ namespace RtmNative {
 				long id = NewRequest (requestId);
 				var statuses = Ids (peerIds!, peerCount).Select (p => ev.Lend (PeerStatus.Of (p, Service.IsOnline (p)))).ToArray ();
 				int ok = V (QUERY_PEERS_ONLINE_STATUS_ERR.QUERY_PEERS_ONLINE_STATUS_ERR_OK);
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersOnlineStatusResult (h, id, statuses, statuses.Length, ok));
+				EachHandler (ev, "onQueryPeersOnlineStatusResult", ok, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersOnlineStatusResult (h, id, statuses, statuses.Length, ok));
 				return 0;
 			});
 
@@ -265,8 +267,8 @@ namespace RtmNative {
 		public int unsubscribePeersOnlineStatus (string?[]? peerIds, int peerCount, long requestId)
 			=> Subscription (peerIds, peerCount, requestId, false);
 
-		int Subscription (string?[]? peerIds, int peerCount, long requestId, bool subscribe)
-			=> Service.Run (ev => {
+		int Subscription (string?[]? peerIds, int peerCount, long requestId, bool subscribe, [CallerMemberName] string call = "")
+			=> Run (ev => {
 				if (!Initialized)
 					return V (PEER_SUBSCRIPTION_STATUS_ERR.PEER_SUBSCRIPTION_STATUS_ERR_NOT_INITIALIZED);
 				if (UserId == null)
@@ -276,27 +278,21 @@ namespace RtmNative {
 				long id = NewRequest (requestId);
 				var ids = Ids (peerIds!, peerCount);
 				var added = subscribe ? ids.Where (p => !subscriptions.Contains (p)).ToArray () : Array.Empty<string> ();
-				int code;
-				if (subscribe && subscriptions.Count + added.Length > MaxSubscriptions) {
-					code = V (PEER_SUBSCRIPTION_STATUS_ERR.PEER_SUBSCRIPTION_STATUS_ERR_OVERFLOW);
-					added = Array.Empty<string> ();
-				} else {
-					code = V (PEER_SUBSCRIPTION_STATUS_ERR.PEER_SUBSCRIPTION_STATUS_ERR_OK);
-					if (subscribe)
-						subscriptions.AddRange (added);
-					else
-						subscriptions.RemoveAll (ids.Contains);
-				}
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onSubscriptionRequestResult (h, id, code));
+				int code = V (PEER_SUBSCRIPTION_STATUS_ERR.PEER_SUBSCRIPTION_STATUS_ERR_OK);
+				if (subscribe)
+					subscriptions.AddRange (added);
+				else
+					subscriptions.RemoveAll (ids.Contains);
+				EachHandler (ev, "onSubscriptionRequestResult", code, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onSubscriptionRequestResult (h, id, code));
 				if (added.Length > 0) {
 					var statuses = added.Select (p => ev.Lend (PeerStatus.Of (p, Service.IsOnline (p)))).ToArray ();
-					EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onPeersOnlineStatusChanged (h, statuses, statuses.Length));
+					EachHandler (ev, "onPeersOnlineStatusChanged", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onPeersOnlineStatusChanged (h, statuses, statuses.Length));
 				}
 				return 0;
-			});
+			}, call);
 
 		public int queryPeersBySubscriptionOption (int option, long requestId)
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR.QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR_NOT_INITIALIZED);
 				if (UserId == null)
@@ -306,7 +302,7 @@ namespace RtmNative {
 				long id = NewRequest (requestId);
 				object?[] peers = subscriptions.Cast<object?> ().ToArray ();
 				int ok = V (QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR.QUERY_PEERS_BY_SUBSCRIPTION_OPTION_ERR_OK);
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersBySubscriptionOptionResult (h, id, peers, peers.Length, ok));
+				EachHandler (ev, "onQueryPeersBySubscriptionOptionResult", ok, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onQueryPeersBySubscriptionOptionResult (h, id, peers, peers.Length, ok));
 				return 0;
 			});
 
@@ -316,13 +312,11 @@ namespace RtmNative {
 			foreach (var client in Service.Online.Values)
 				if (client.subscriptions.Contains (userId)) {
 					var status = new [] { ev.Lend (PeerStatus.Of (userId, online)) };
-					client.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onPeersOnlineStatusChanged (h, status, 1));
+					client.EachHandler (ev, "onPeersOnlineStatusChanged", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onPeersOnlineStatusChanged (h, status, 1));
 				}
 		}
 
 		// ---- Attributes ----
-
-		static int Bytes (string? s) => Encoding.UTF8.GetByteCount (s ?? "");
 
 		/// <summary>Reads a native array of attribute pointers; null when an attribute has no key or value.</summary>
 		static List<(string key, string value)>? ReadAttributes (long array, int count, Func<long, (string? key, string? value)> read)
@@ -344,18 +338,6 @@ namespace RtmNative {
 			return r;
 		}
 
-		static bool Fits (IEnumerable<(string key, string value)> attributes, int maxTotal, int maxCount)
-		{
-			int total = 0, n = 0;
-			foreach (var (k, v) in attributes) {
-				if (Bytes (k) > MaxKeyBytes || Bytes (v) > MaxValueBytes)
-					return false;
-				total += Bytes (k) + Bytes (v);
-				n++;
-			}
-			return total <= maxTotal && n <= maxCount;
-		}
-
 		static void Merge (List<(string key, string value)> into, IEnumerable<(string key, string value)> attributes)
 		{
 			foreach (var a in attributes) {
@@ -367,8 +349,8 @@ namespace RtmNative {
 			}
 		}
 
-		int AttributeCall (long requestId, Func<Events, int> check, Action<Events, long> done)
-			=> Service.Run (ev => {
+		int AttributeCall (string call, long requestId, Func<Events, int> check, Action<Events, long> done)
+			=> Run (ev => {
 				if (!Initialized)
 					return V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_NOT_INITIALIZED);
 				if (UserId == null)
@@ -378,11 +360,10 @@ namespace RtmNative {
 					return code;
 				done (ev, NewRequest (requestId));
 				return 0;
-			});
+			}, call);
 
 		static readonly int OK = V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_OK);
 		static readonly int InvalidArgument = V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_INVALID_ARGUMENT);
-		static readonly int SizeOverflow = V (ATTRIBUTE_OPERATION_ERR.ATTRIBUTE_OPERATION_ERR_SIZE_OVERFLOW);
 
 		List<(string key, string value)> Mine ()
 			=> Service.UserAttributes.TryGetValue (UserId!, out var list) ? list.Select (a => (a.Key!, a.Value!)).ToList () : new List<(string, string)> ();
@@ -398,17 +379,15 @@ namespace RtmNative {
 
 		/// <summary>Changes the local user's attributes; the result event is named by its handler call.</summary>
 		int ChangeMine (long requestId, Func<List<(string key, string value)>, List<(string key, string value)>?> change,
-			Action<IRtmServiceEventHandler, long, int> result)
+			Action<IRtmServiceEventHandler, long, int> result, [CallerMemberName] string call = "")
 		{
 			List<(string key, string value)>? next = null;
-			return AttributeCall (requestId, ev => {
+			return AttributeCall (call, requestId, ev => {
 				next = change (Mine ());
-				if (next == null)
-					return InvalidArgument;
-				return Fits (next, MaxUserAttributesBytes, int.MaxValue) ? 0 : SizeOverflow;
+				return next == null ? InvalidArgument : 0;
 			}, (ev, id) => {
 				SetMine (next!);
-				EachHandler (ev, h => result (h, id, OK));
+				EachHandler (ev, result.Method.Name, OK, h => result (h, id, OK));
 			});
 		}
 
@@ -452,8 +431,8 @@ namespace RtmNative {
 		public int getUserAttributesByKeys (string? userId, string?[]? keys, int numberOfKeys, long requestId)
 			=> GetUserAttributes (userId, false, keys, numberOfKeys, requestId);
 
-		int GetUserAttributes (string? userId, bool all, string?[]? keys, int numberOfKeys, long requestId)
-			=> AttributeCall (requestId, ev => Service.IsValidId (userId) && (all || ValidKeys (keys, numberOfKeys)) ? 0 : InvalidArgument, (ev, id) => {
+		int GetUserAttributes (string? userId, bool all, string?[]? keys, int numberOfKeys, long requestId, [CallerMemberName] string call = "")
+			=> AttributeCall (call, requestId, ev => Service.IsValidId (userId) && (all || ValidKeys (keys, numberOfKeys)) ? 0 : InvalidArgument, (ev, id) => {
 				int code = OK;
 				var found = new List<Attribute> ();
 				if (!Service.IsOnline (userId!))
@@ -466,7 +445,7 @@ namespace RtmNative {
 							found.AddRange (list.Where (a => a.Key == k));
 				}
 				var pointers = found.Select (a => ev.Lend (new Attribute { Key = a.Key, Value = a.Value })).ToArray ();
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetUserAttributesResult (h, id, userId, pointers, pointers.Length, code));
+				EachHandler (ev, "onGetUserAttributesResult", code, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetUserAttributesResult (h, id, userId, pointers, pointers.Length, code));
 			});
 
 		// ---- Channel attributes ----
@@ -482,17 +461,15 @@ namespace RtmNative {
 		/// <summary>Changes a channel's attributes, stamps what changed with who and when, notifies members if asked.</summary>
 		int ChangeChannel (string? channelId, long options, long requestId,
 			Func<List<(string key, string value)>, List<(string key, string value)>?> change,
-			Action<IRtmServiceEventHandler, long, int> result)
+			Action<IRtmServiceEventHandler, long, int> result, [CallerMemberName] string call = "")
 		{
 			List<(string key, string value)>? next = null;
-			return AttributeCall (requestId, ev => {
+			return AttributeCall (call, requestId, ev => {
 				if (!Service.IsValidId (channelId))
 					return InvalidArgument;
 				var current = Service.Rooms.TryGetValue (channelId!, out var r) ? Values (r) : new List<(string, string)> ();
 				next = change (current);
-				if (next == null)
-					return InvalidArgument;
-				return Fits (next, MaxChannelAttributesBytes, MaxChannelAttributes) ? 0 : SizeOverflow;
+				return next == null ? InvalidArgument : 0;
 			}, (ev, id) => {
 				var room = Service.RoomOf (channelId!);
 				var old = room.Attributes.ToDictionary (a => a.Key!);
@@ -506,7 +483,7 @@ namespace RtmNative {
 						member.AttributesUpdated (ev, room);
 				if (room.Members.Count == 0 && room.Attributes.Count == 0)
 					Service.Rooms.Remove (room.Id);
-				EachHandler (ev, h => result (h, id, OK));
+				EachHandler (ev, result.Method.Name, OK, h => result (h, id, OK));
 			});
 		}
 
@@ -547,12 +524,12 @@ namespace RtmNative {
 		public int getChannelAttributesByKeys (string? channelId, string?[]? keys, int numberOfKeys, long requestId)
 			=> GetChannelAttributes (channelId, false, keys, numberOfKeys, requestId);
 
-		int GetChannelAttributes (string? channelId, bool all, string?[]? keys, int numberOfKeys, long requestId)
-			=> AttributeCall (requestId, ev => Service.IsValidId (channelId) && (all || ValidKeys (keys, numberOfKeys)) ? 0 : InvalidArgument, (ev, id) => {
+		int GetChannelAttributes (string? channelId, bool all, string?[]? keys, int numberOfKeys, long requestId, [CallerMemberName] string call = "")
+			=> AttributeCall (call, requestId, ev => Service.IsValidId (channelId) && (all || ValidKeys (keys, numberOfKeys)) ? 0 : InvalidArgument, (ev, id) => {
 				var attributes = Service.Rooms.TryGetValue (channelId!, out var room) ? room.Attributes : new List<ChannelAttribute> ();
 				var found = all ? attributes.ToList () : keys!.Take (numberOfKeys).Distinct ().SelectMany (k => attributes.Where (a => a.Key == k)).ToList ();
 				var pointers = found.Select (a => ev.Lend (Copy (a))).ToArray ();
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetChannelAttributesResult (h, id, pointers, pointers.Length, OK));
+				EachHandler (ev, "onGetChannelAttributesResult", OK, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetChannelAttributesResult (h, id, pointers, pointers.Length, OK));
 			});
 
 		internal static ChannelAttribute Copy (ChannelAttribute a)
@@ -572,22 +549,20 @@ namespace RtmNative {
 		}
 
 		public int getChannelMemberCount (string?[]? channelIds, int channelCount, long requestId)
-			=> Service.Run (ev => {
+			=> Run (ev => {
 				if (!Initialized)
 					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_NOT_INITIALIZED);
 				if (UserId == null)
 					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_USER_NOT_LOGGED_IN);
 				if (!ValidIds (channelIds, channelCount))
 					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_INVALID_ARGUMENT);
-				if (channelCount > MaxChannelsPerCountQuery)
-					return V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_EXCEED_LIMIT);
 				long id = NewRequest (requestId);
 				var counts = Ids (channelIds!, channelCount).Select (c => ev.Lend (new MemberCount {
 					ChannelId = c,
 					Count = Service.Rooms.TryGetValue (c, out var room) ? room.Members.Count : 0,
 				})).ToArray ();
 				int ok = V (GET_CHANNEL_MEMBER_COUNT_ERR.GET_CHANNEL_MEMBER_COUNT_ERR_OK);
-				EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetChannelMemberCountResult (h, id, counts, counts.Length, ok));
+				EachHandler (ev, "onGetChannelMemberCountResult", ok, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onGetChannelMemberCountResult (h, id, counts, counts.Length, ok));
 				return 0;
 			});
 
@@ -602,42 +577,76 @@ namespace RtmNative {
 			}
 		}
 
-		// ---- Settings (the service writes no log: they are checked, not kept) ----
+		// ---- Settings: this client's log ----
 
-		public int setLogFile (string? filePath)
+		string? logFile;
+		long logFileBytes = long.MaxValue;
+		int logFilter = LogFilters [4];
+
+		/// <summary>
+		/// Appends a line to the log file set, where the filter lets its level through (info: bit 0x1, in LOG_FILTER_INFO
+		/// alone; error: bit 0x4, in LOG_FILTER_ERROR and the filters above it). A line that would take the file past the
+		/// size set starts it anew. Runs under the service's lock.
+		/// </summary>
+		void Log (bool error, string text)
 		{
-			if (string.IsNullOrWhiteSpace (filePath))
-				return ErrInvalidArgument;
-			try {
-				var full = Path.GetFullPath (filePath);
-				var dir = Path.GetDirectoryName (full);
-				if (Directory.Exists (full) || dir == null || !Directory.Exists (dir))
-					return ErrInvalidArgument;
-				return ErrOk;
-			} catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is PathTooLongException) {
-				return ErrInvalidArgument;
-			}
+			if (logFile == null || (logFilter & (error ? 0x4 : 0x1)) == 0)
+				return;
+			var line = $"{DateTimeOffset.UtcNow:O} {(error ? "ERROR" : "INFO")} {UserId} {text}\n";
+			long size = Encoding.UTF8.GetByteCount (line);
+			if (size > logFileBytes)
+				return;
+			var file = new FileInfo (logFile);
+			if (file.Exists && file.Length + size > logFileBytes)
+				file.Delete ();
+			File.AppendAllText (logFile, line);
 		}
 
+		public int setLogFile (string? filePath)
+			=> Run (ev => {
+				if (string.IsNullOrWhiteSpace (filePath))
+					return ErrInvalidArgument;
+				try {
+					var full = Path.GetFullPath (filePath);
+					var dir = Path.GetDirectoryName (full);
+					if (Directory.Exists (full) || dir == null || !Directory.Exists (dir))
+						return ErrInvalidArgument;
+					logFile = full;
+					return ErrOk;
+				} catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is PathTooLongException) {
+					return ErrInvalidArgument;
+				}
+			});
+
 		public int setLogFileSize (int fileSizeInKBytes)
-			=> fileSizeInKBytes < MinLogFileSizeKB || fileSizeInKBytes > MaxLogFileSizeKB ? ErrInvalidArgument : ErrOk;
+			=> Run (ev => {
+				if (fileSizeInKBytes < 1)
+					return ErrInvalidArgument;
+				logFileBytes = fileSizeInKBytes * 1024L;
+				return ErrOk;
+			});
 
 		public int setLogFilter (int filter)
-			=> Array.IndexOf (LogFilters, filter) < 0 ? ErrInvalidArgument : ErrOk;
+			=> Run (ev => {
+				if (Array.IndexOf (LogFilters, filter) < 0)
+					return ErrInvalidArgument;
+				logFilter = filter;
+				return ErrOk;
+			});
 
 		/// <summary>Parameters are a JSON object, such as {"rtm.log_level": 1}.</summary>
 		public int setParameters (string? parameters)
-		{
-			if (string.IsNullOrWhiteSpace (parameters))
-				return ErrInvalidArgument;
-			try {
-				using var doc = System.Text.Json.JsonDocument.Parse (parameters);
-				if (doc.RootElement.ValueKind != System.Text.Json.JsonValueKind.Object)
+			=> Run (ev => {
+				if (string.IsNullOrWhiteSpace (parameters))
 					return ErrInvalidArgument;
-			} catch (System.Text.Json.JsonException) {
-				return ErrInvalidArgument;
-			}
-			return ErrOk;
-		}
+				try {
+					using var doc = System.Text.Json.JsonDocument.Parse (parameters);
+					if (doc.RootElement.ValueKind != System.Text.Json.JsonValueKind.Object)
+						return ErrInvalidArgument;
+				} catch (System.Text.Json.JsonException) {
+					return ErrInvalidArgument;
+				}
+				return ErrOk;
+			});
 	}
 }

@@ -41,13 +41,13 @@ namespace RtmNative {
 
 		internal static void Run (Action<Events> body) => Run (ev => { body (ev); return 0; });
 
-		/// <summary>A user or channel id: 1 to 64 characters, not only spaces, no control characters.</summary>
+		/// <summary>A user or channel id: not empty, not only spaces, no control characters.</summary>
 		internal static bool IsValidId (string? id)
-			=> !string.IsNullOrWhiteSpace (id) && id.Length <= 64 && !id.Any (char.IsControl);
+			=> !string.IsNullOrWhiteSpace (id) && !id.Any (char.IsControl);
 
-		/// <summary>An opaque string with no spaces or control characters (an app id, a token).</summary>
-		internal static bool IsWellFormed (string? s, int maxLength)
-			=> !string.IsNullOrEmpty (s) && s.Length <= maxLength && !s.Any (c => char.IsWhiteSpace (c) || char.IsControl (c));
+		/// <summary>An opaque string, not empty, with no control characters (an app id, a token).</summary>
+		internal static bool IsWellFormed (string? s)
+			=> !string.IsNullOrEmpty (s) && !s.Any (char.IsControl);
 
 		internal static Room RoomOf (string channelId)
 		{
@@ -62,11 +62,11 @@ namespace RtmNative {
 
 		/// <summary>The service tells the client logged in as userId that its token has expired (onTokenExpired).</summary>
 		public static bool ExpireToken (string userId)
-			=> ToClient (userId, (client, ev) => client.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onTokenExpired (h)));
+			=> ToClient (userId, (client, ev) => client.EachHandler (ev, "onTokenExpired", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onTokenExpired (h)));
 
 		/// <summary>The service warns the client logged in as userId that its token expires soon (onTokenPrivilegeWillExpire).</summary>
 		public static bool WarnTokenExpiry (string userId)
-			=> ToClient (userId, (client, ev) => client.EachHandler (ev, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onTokenPrivilegeWillExpire (h)));
+			=> ToClient (userId, (client, ev) => client.EachHandler (ev, "onTokenPrivilegeWillExpire", 0, h => AgoraRtmServiceJNI.SwigDirector_IRtmServiceEventHandler_onTokenPrivilegeWillExpire (h)));
 
 		static bool ToClient (string userId, Action<RtmService, Events> send)
 		{

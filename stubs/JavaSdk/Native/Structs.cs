@@ -69,13 +69,10 @@ namespace RtmNative {
 
 		public bool IsRaw => Type == MESSAGE_TYPE.MESSAGE_TYPE_RAW.swigValue ();
 
-		/// <summary>The most a message may carry, in bytes.</summary>
-		public const int MaxSize = 32 * 1024;
-
 		public bool IsValid {
 			get {
 				int size = IsRaw ? (Raw?.Length ?? 0) : System.Text.Encoding.UTF8.GetByteCount (Text ?? "");
-				return size > 0 && size <= MaxSize && (IsRaw || Text != null);
+				return size > 0 && (IsRaw || Text != null);
 			}
 		}
 
