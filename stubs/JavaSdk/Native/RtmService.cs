@@ -581,7 +581,7 @@ namespace RtmNative {
 
 		string? logFile;
 		long logFileBytes = long.MaxValue;
-		int logFilter = LogFilters [4];
+		int logFilter = LogFilters [4];  // LOG_FILTER_INFO until one is set
 
 		/// <summary>
 		/// Appends a line to the log file set, where the filter lets its level through (info: bit 0x1, in LOG_FILTER_INFO
